@@ -9,7 +9,7 @@ namespace MSHTML
     /// </summary>
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public sealed class HTMLButtonElementEvents_SinkHelper
+    public sealed class HTMLButtonElementEvents_SinkHelper : HTMLButtonElementEvents
     {
         /// <summary>
         /// Each bool method below follows the same rule: the handler's result when a handler is
@@ -485,73 +485,73 @@ namespace MSHTML
         // ******************************************************************************
         // State
         // ******************************************************************************
-        private int m_dwCookie;
+        internal int m_dwCookie;
         /// <summary>
         /// One field per event, and each has its own delegate type. A handler of one event's type
         /// cannot be stored in another event's field.
         /// </summary>
-        private HTMLButtonElementEvents_onhelpEventHandler m_onhelpDelegate;
-        private HTMLButtonElementEvents_onclickEventHandler m_onclickDelegate;
-        private HTMLButtonElementEvents_ondblclickEventHandler m_ondblclickDelegate;
-        private HTMLButtonElementEvents_onkeypressEventHandler m_onkeypressDelegate;
-        private HTMLButtonElementEvents_onkeydownEventHandler m_onkeydownDelegate;
-        private HTMLButtonElementEvents_onkeyupEventHandler m_onkeyupDelegate;
-        private HTMLButtonElementEvents_onmouseoutEventHandler m_onmouseoutDelegate;
-        private HTMLButtonElementEvents_onmouseoverEventHandler m_onmouseoverDelegate;
-        private HTMLButtonElementEvents_onmousemoveEventHandler m_onmousemoveDelegate;
-        private HTMLButtonElementEvents_onmousedownEventHandler m_onmousedownDelegate;
-        private HTMLButtonElementEvents_onmouseupEventHandler m_onmouseupDelegate;
-        private HTMLButtonElementEvents_onselectstartEventHandler m_onselectstartDelegate;
-        private HTMLButtonElementEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
-        private HTMLButtonElementEvents_ondragstartEventHandler m_ondragstartDelegate;
-        private HTMLButtonElementEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
-        private HTMLButtonElementEvents_onafterupdateEventHandler m_onafterupdateDelegate;
-        private HTMLButtonElementEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
-        private HTMLButtonElementEvents_onrowexitEventHandler m_onrowexitDelegate;
-        private HTMLButtonElementEvents_onrowenterEventHandler m_onrowenterDelegate;
-        private HTMLButtonElementEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
-        private HTMLButtonElementEvents_ondataavailableEventHandler m_ondataavailableDelegate;
-        private HTMLButtonElementEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
-        private HTMLButtonElementEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
-        private HTMLButtonElementEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
-        private HTMLButtonElementEvents_onscrollEventHandler m_onscrollDelegate;
-        private HTMLButtonElementEvents_onfocusEventHandler m_onfocusDelegate;
-        private HTMLButtonElementEvents_onblurEventHandler m_onblurDelegate;
-        private HTMLButtonElementEvents_onresizeEventHandler m_onresizeDelegate;
-        private HTMLButtonElementEvents_ondragEventHandler m_ondragDelegate;
-        private HTMLButtonElementEvents_ondragendEventHandler m_ondragendDelegate;
-        private HTMLButtonElementEvents_ondragenterEventHandler m_ondragenterDelegate;
-        private HTMLButtonElementEvents_ondragoverEventHandler m_ondragoverDelegate;
-        private HTMLButtonElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
-        private HTMLButtonElementEvents_ondropEventHandler m_ondropDelegate;
-        private HTMLButtonElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
-        private HTMLButtonElementEvents_oncutEventHandler m_oncutDelegate;
-        private HTMLButtonElementEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
-        private HTMLButtonElementEvents_oncopyEventHandler m_oncopyDelegate;
-        private HTMLButtonElementEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
-        private HTMLButtonElementEvents_onpasteEventHandler m_onpasteDelegate;
-        private HTMLButtonElementEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
-        private HTMLButtonElementEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
-        private HTMLButtonElementEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
-        private HTMLButtonElementEvents_oncellchangeEventHandler m_oncellchangeDelegate;
-        private HTMLButtonElementEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
-        private HTMLButtonElementEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
-        private HTMLButtonElementEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
-        private HTMLButtonElementEvents_onpageEventHandler m_onpageDelegate;
-        private HTMLButtonElementEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
-        private HTMLButtonElementEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
-        private HTMLButtonElementEvents_onmoveEventHandler m_onmoveDelegate;
-        private HTMLButtonElementEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
-        private HTMLButtonElementEvents_onmovestartEventHandler m_onmovestartDelegate;
-        private HTMLButtonElementEvents_onmoveendEventHandler m_onmoveendDelegate;
-        private HTMLButtonElementEvents_onresizestartEventHandler m_onresizestartDelegate;
-        private HTMLButtonElementEvents_onresizeendEventHandler m_onresizeendDelegate;
-        private HTMLButtonElementEvents_onmouseenterEventHandler m_onmouseenterDelegate;
-        private HTMLButtonElementEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
-        private HTMLButtonElementEvents_onmousewheelEventHandler m_onmousewheelDelegate;
-        private HTMLButtonElementEvents_onactivateEventHandler m_onactivateDelegate;
-        private HTMLButtonElementEvents_ondeactivateEventHandler m_ondeactivateDelegate;
-        private HTMLButtonElementEvents_onfocusinEventHandler m_onfocusinDelegate;
-        private HTMLButtonElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLButtonElementEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLButtonElementEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLButtonElementEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLButtonElementEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLButtonElementEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLButtonElementEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLButtonElementEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLButtonElementEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLButtonElementEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLButtonElementEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLButtonElementEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLButtonElementEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLButtonElementEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLButtonElementEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLButtonElementEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLButtonElementEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLButtonElementEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLButtonElementEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLButtonElementEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLButtonElementEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLButtonElementEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLButtonElementEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLButtonElementEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLButtonElementEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLButtonElementEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLButtonElementEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLButtonElementEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLButtonElementEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLButtonElementEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLButtonElementEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLButtonElementEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLButtonElementEvents_ondragoverEventHandler m_ondragoverDelegate;
+        public HTMLButtonElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLButtonElementEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLButtonElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLButtonElementEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLButtonElementEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLButtonElementEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLButtonElementEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLButtonElementEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLButtonElementEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLButtonElementEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLButtonElementEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLButtonElementEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLButtonElementEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLButtonElementEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLButtonElementEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLButtonElementEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLButtonElementEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLButtonElementEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLButtonElementEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLButtonElementEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLButtonElementEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLButtonElementEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLButtonElementEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLButtonElementEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLButtonElementEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLButtonElementEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLButtonElementEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLButtonElementEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLButtonElementEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLButtonElementEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLButtonElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
     }
 }
