@@ -4,8 +4,8 @@ namespace MSHTML
     using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
-    /// The connection point that one engine object keeps for one event interface. Each
-    /// interface's provider advises its sinks on it and keeps the cookie in the sink.
+    /// Holds one engine object's connection point for one event interface. Each interface's
+    /// provider advises its sinks on it and keeps each cookie in its sink.
     /// </summary>
     public abstract class EventProvider
     {
