@@ -49,15 +49,16 @@ namespace HtmlEngine
         }
 
         /// <summary>
-        /// Calls the named event on each connected sink, in the order they connected, and returns
-        /// their answers (null for a void event).
+        /// Calls the named event on each sink connected when it starts, in the order they
+        /// connected, and returns their answers (null for a void event).
         /// </summary>
         public object[] Fire(string name, params object[] args)
         {
             MethodInfo method = m_eventInterface.GetMethod(name);
-            object[] answers = new object[m_sinks.Count];
+            KeyValuePair<int, object>[] sinks = m_sinks.ToArray();
+            object[] answers = new object[sinks.Length];
             for (int i = 0; i < answers.Length; i++)
-                answers[i] = method.Invoke(m_sinks[i].Value, args);
+                answers[i] = method.Invoke(sinks[i].Value, args);
             return answers;
         }
 

@@ -206,7 +206,7 @@ namespace HtmlEvents.Tests
         }
 
         [Fact]
-        public void UnadviseOfTheFirstSinkLeavesOnlyTheSecondAnswering()
+        public void UnadviseLeavesOnlyTheOtherSinksAnswering()
         {
             Element element = new Element(typeof(HTMLButtonElementEvents));
             HTMLButtonElementEvents_EventProvider provider = new HTMLButtonElementEvents_EventProvider(element);
@@ -219,6 +219,12 @@ namespace HtmlEvents.Tests
             provider.Unadvise(first);
 
             Assert.Equal(new object[] { false }, element.Fire("onclick"));
+
+            HTMLButtonElementEvents_SinkHelper third = provider.Advise();
+            third.m_onclickDelegate = () => true;
+            second.m_onclickDelegate = () => { provider.Unadvise(second); return false; };
+            Assert.Equal(new object[] { false, true }, element.Fire("onclick"));
+            Assert.Equal(new object[] { true }, element.Fire("onclick"));
         }
     }
 }
