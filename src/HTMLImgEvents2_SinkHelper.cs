@@ -25,8 +25,7 @@ namespace MSHTML
                 // If several handlers have been combined into this field, they all run in order
                 // and only the last one's result is returned. The results of the earlier handlers
                 // are dropped.
-                bool return_value = this.m_onhelpDelegate(a);
-                return return_value;
+                return this.m_onhelpDelegate(a);
             }
             else
             {
@@ -40,8 +39,7 @@ namespace MSHTML
         {
             if ((this.m_onclickDelegate != null))
             {
-                bool return_value = this.m_onclickDelegate(a);
-                return return_value;
+                return this.m_onclickDelegate(a);
             }
             else
             {
@@ -53,8 +51,7 @@ namespace MSHTML
         {
             if ((this.m_ondblclickDelegate != null))
             {
-                bool return_value = this.m_ondblclickDelegate(a);
-                return return_value;
+                return this.m_ondblclickDelegate(a);
             }
             else
             {
@@ -69,8 +66,7 @@ namespace MSHTML
         {
             if ((this.m_onkeypressDelegate != null))
             {
-                bool return_value = this.m_onkeypressDelegate(a);
-                return return_value;
+                return this.m_onkeypressDelegate(a);
             }
             else
             {
@@ -145,8 +141,7 @@ namespace MSHTML
         {
             if ((this.m_onselectstartDelegate != null))
             {
-                bool return_value = this.m_onselectstartDelegate(a);
-                return return_value;
+                return this.m_onselectstartDelegate(a);
             }
             else
             {
@@ -170,8 +165,7 @@ namespace MSHTML
         {
             if ((this.m_ondragstartDelegate != null))
             {
-                bool return_value = this.m_ondragstartDelegate(a);
-                return return_value;
+                return this.m_ondragstartDelegate(a);
             }
             else
             {
@@ -187,8 +181,7 @@ namespace MSHTML
         {
             if ((this.m_onbeforeupdateDelegate != null))
             {
-                bool return_value = this.m_onbeforeupdateDelegate(a);
-                return return_value;
+                return this.m_onbeforeupdateDelegate(a);
             }
             else
             {
@@ -208,8 +201,7 @@ namespace MSHTML
         {
             if ((this.m_onerrorupdateDelegate != null))
             {
-                bool return_value = this.m_onerrorupdateDelegate(a);
-                return return_value;
+                return this.m_onerrorupdateDelegate(a);
             }
             else
             {
@@ -221,8 +213,7 @@ namespace MSHTML
         {
             if ((this.m_onrowexitDelegate != null))
             {
-                bool return_value = this.m_onrowexitDelegate(a);
-                return return_value;
+                return this.m_onrowexitDelegate(a);
             }
             else
             {
@@ -314,8 +305,7 @@ namespace MSHTML
         {
             if ((this.m_ondragDelegate != null))
             {
-                bool return_value = this.m_ondragDelegate(a);
-                return return_value;
+                return this.m_ondragDelegate(a);
             }
             else
             {
@@ -335,8 +325,7 @@ namespace MSHTML
         {
             if ((this.m_ondragenterDelegate != null))
             {
-                bool return_value = this.m_ondragenterDelegate(a);
-                return return_value;
+                return this.m_ondragenterDelegate(a);
             }
             else
             {
@@ -348,8 +337,7 @@ namespace MSHTML
         {
             if ((this.m_ondragoverDelegate != null))
             {
-                bool return_value = this.m_ondragoverDelegate(a);
-                return return_value;
+                return this.m_ondragoverDelegate(a);
             }
             else
             {
@@ -369,8 +357,7 @@ namespace MSHTML
         {
             if ((this.m_ondropDelegate != null))
             {
-                bool return_value = this.m_ondropDelegate(a);
-                return return_value;
+                return this.m_ondropDelegate(a);
             }
             else
             {
@@ -386,8 +373,7 @@ namespace MSHTML
         {
             if ((this.m_onbeforecutDelegate != null))
             {
-                bool return_value = this.m_onbeforecutDelegate(a);
-                return return_value;
+                return this.m_onbeforecutDelegate(a);
             }
             else
             {
@@ -399,8 +385,7 @@ namespace MSHTML
         {
             if ((this.m_oncutDelegate != null))
             {
-                bool return_value = this.m_oncutDelegate(a);
-                return return_value;
+                return this.m_oncutDelegate(a);
             }
             else
             {
@@ -412,8 +397,7 @@ namespace MSHTML
         {
             if ((this.m_onbeforecopyDelegate != null))
             {
-                bool return_value = this.m_onbeforecopyDelegate(a);
-                return return_value;
+                return this.m_onbeforecopyDelegate(a);
             }
             else
             {
@@ -425,8 +409,7 @@ namespace MSHTML
         {
             if ((this.m_oncopyDelegate != null))
             {
-                bool return_value = this.m_oncopyDelegate(a);
-                return return_value;
+                return this.m_oncopyDelegate(a);
             }
             else
             {
@@ -438,8 +421,7 @@ namespace MSHTML
         {
             if ((this.m_onbeforepasteDelegate != null))
             {
-                bool return_value = this.m_onbeforepasteDelegate(a);
-                return return_value;
+                return this.m_onbeforepasteDelegate(a);
             }
             else
             {
@@ -451,8 +433,7 @@ namespace MSHTML
         {
             if ((this.m_onpasteDelegate != null))
             {
-                bool return_value = this.m_onpasteDelegate(a);
-                return return_value;
+                return this.m_onpasteDelegate(a);
             }
             else
             {
@@ -464,8 +445,7 @@ namespace MSHTML
         {
             if ((this.m_oncontextmenuDelegate != null))
             {
-                bool return_value = this.m_oncontextmenuDelegate(a);
-                return return_value;
+                return this.m_oncontextmenuDelegate(a);
             }
             else
             {
@@ -561,8 +541,7 @@ namespace MSHTML
         {
             if ((this.m_onbeforedeactivateDelegate != null))
             {
-                bool return_value = this.m_onbeforedeactivateDelegate(a);
-                return return_value;
+                return this.m_onbeforedeactivateDelegate(a);
             }
             else
             {
@@ -574,8 +553,7 @@ namespace MSHTML
         {
             if ((this.m_onbeforeactivateDelegate != null))
             {
-                bool return_value = this.m_onbeforeactivateDelegate(a);
-                return return_value;
+                return this.m_onbeforeactivateDelegate(a);
             }
             else
             {
@@ -615,8 +593,7 @@ namespace MSHTML
         {
             if ((this.m_oncontrolselectDelegate != null))
             {
-                bool return_value = this.m_oncontrolselectDelegate(a);
-                return return_value;
+                return this.m_oncontrolselectDelegate(a);
             }
             else
             {
@@ -632,8 +609,7 @@ namespace MSHTML
         {
             if ((this.m_onmovestartDelegate != null))
             {
-                bool return_value = this.m_onmovestartDelegate(a);
-                return return_value;
+                return this.m_onmovestartDelegate(a);
             }
             else
             {
@@ -653,8 +629,7 @@ namespace MSHTML
         {
             if ((this.m_onresizestartDelegate != null))
             {
-                bool return_value = this.m_onresizestartDelegate(a);
-                return return_value;
+                return this.m_onresizestartDelegate(a);
             }
             else
             {
@@ -678,8 +653,7 @@ namespace MSHTML
         {
             if ((this.m_onmousewheelDelegate != null))
             {
-                bool return_value = this.m_onmousewheelDelegate(a);
-                return return_value;
+                return this.m_onmousewheelDelegate(a);
             }
             else
             {

@@ -12,8 +12,7 @@ namespace MSHTML {
                 // A handler's exception is not caught here, so it leaves this method and reaches
                 // the browser component's call through COM interop as a failure result instead of
                 // a true or false answer.
-                bool ret = this.m_onhelpDelegate();
-                return ret;
+                return this.m_onhelpDelegate();
             }
             else {
                 // With no handler the browser component receives false. A handler that is attached
@@ -25,8 +24,7 @@ namespace MSHTML {
         
         public bool onclick() {
             if ((this.m_onclickDelegate != null)) {
-                bool ret = this.m_onclickDelegate();
-                return ret;
+                return this.m_onclickDelegate();
             }
             else {
                 return false;
@@ -35,8 +33,7 @@ namespace MSHTML {
         
         public bool ondblclick() {
             if ((this.m_ondblclickDelegate != null)) {
-                bool ret = this.m_ondblclickDelegate();
-                return ret;
+                return this.m_ondblclickDelegate();
             }
             else {
                 return false;
@@ -50,8 +47,7 @@ namespace MSHTML {
         /// </summary>
         public bool onkeypress() {
             if ((this.m_onkeypressDelegate != null)) {
-                bool ret = this.m_onkeypressDelegate();
-                return ret;
+                return this.m_onkeypressDelegate();
             }
             else {
                 return false;
@@ -110,8 +106,7 @@ namespace MSHTML {
         /// </summary>
         public bool onselectstart() {
             if ((this.m_onselectstartDelegate != null)) {
-                bool ret = this.m_onselectstartDelegate();
-                return ret;
+                return this.m_onselectstartDelegate();
             }
             else {
                 return false;
@@ -126,8 +121,7 @@ namespace MSHTML {
         
         public bool ondragstart() {
             if ((this.m_ondragstartDelegate != null)) {
-                bool ret = this.m_ondragstartDelegate();
-                return ret;
+                return this.m_ondragstartDelegate();
             }
             else {
                 return false;
@@ -140,8 +134,7 @@ namespace MSHTML {
         /// </summary>
         public bool onbeforeupdate() {
             if ((this.m_onbeforeupdateDelegate != null)) {
-                bool ret = this.m_onbeforeupdateDelegate();
-                return ret;
+                return this.m_onbeforeupdateDelegate();
             }
             else {
                 return false;
@@ -160,8 +153,7 @@ namespace MSHTML {
         /// </summary>
         public bool onerrorupdate() {
             if ((this.m_onerrorupdateDelegate != null)) {
-                bool ret = this.m_onerrorupdateDelegate();
-                return ret;
+                return this.m_onerrorupdateDelegate();
             }
             else {
                 return false;
@@ -173,8 +165,7 @@ namespace MSHTML {
         /// </summary>
         public bool onrowexit() {
             if ((this.m_onrowexitDelegate != null)) {
-                bool ret = this.m_onrowexitDelegate();
-                return ret;
+                return this.m_onrowexitDelegate();
             }
             else {
                 return false;
@@ -243,8 +234,7 @@ namespace MSHTML {
         
         public bool ondrag() {
             if ((this.m_ondragDelegate != null)) {
-                bool ret = this.m_ondragDelegate();
-                return ret;
+                return this.m_ondragDelegate();
             }
             else {
                 return false;
@@ -264,8 +254,7 @@ namespace MSHTML {
         /// </summary>
         public bool ondragenter() {
             if ((this.m_ondragenterDelegate != null)) {
-                bool ret = this.m_ondragenterDelegate();
-                return ret;
+                return this.m_ondragenterDelegate();
             }
             else {
                 return false;
@@ -274,8 +263,7 @@ namespace MSHTML {
         
         public bool ondragover() {
             if ((this.m_ondragoverDelegate != null)) {
-                bool ret = this.m_ondragoverDelegate();
-                return ret;
+                return this.m_ondragoverDelegate();
             }
             else {
                 return false;
@@ -290,8 +278,7 @@ namespace MSHTML {
         
         public bool ondrop() {
             if ((this.m_ondropDelegate != null)) {
-                bool ret = this.m_ondropDelegate();
-                return ret;
+                return this.m_ondropDelegate();
             }
             else {
                 return false;
@@ -304,8 +291,7 @@ namespace MSHTML {
         /// </summary>
         public bool onbeforecut() {
             if ((this.m_onbeforecutDelegate != null)) {
-                bool ret = this.m_onbeforecutDelegate();
-                return ret;
+                return this.m_onbeforecutDelegate();
             }
             else {
                 return false;
@@ -314,8 +300,7 @@ namespace MSHTML {
         
         public bool oncut() {
             if ((this.m_oncutDelegate != null)) {
-                bool ret = this.m_oncutDelegate();
-                return ret;
+                return this.m_oncutDelegate();
             }
             else {
                 return false;
@@ -324,8 +309,7 @@ namespace MSHTML {
         
         public bool onbeforecopy() {
             if ((this.m_onbeforecopyDelegate != null)) {
-                bool ret = this.m_onbeforecopyDelegate();
-                return ret;
+                return this.m_onbeforecopyDelegate();
             }
             else {
                 return false;
@@ -334,8 +318,7 @@ namespace MSHTML {
         
         public bool oncopy() {
             if ((this.m_oncopyDelegate != null)) {
-                bool ret = this.m_oncopyDelegate();
-                return ret;
+                return this.m_oncopyDelegate();
             }
             else {
                 return false;
@@ -344,8 +327,7 @@ namespace MSHTML {
         
         public bool onbeforepaste() {
             if ((this.m_onbeforepasteDelegate != null)) {
-                bool ret = this.m_onbeforepasteDelegate();
-                return ret;
+                return this.m_onbeforepasteDelegate();
             }
             else {
                 return false;
@@ -354,8 +336,7 @@ namespace MSHTML {
         
         public bool onpaste() {
             if ((this.m_onpasteDelegate != null)) {
-                bool ret = this.m_onpasteDelegate();
-                return ret;
+                return this.m_onpasteDelegate();
             }
             else {
                 return false;
@@ -368,8 +349,7 @@ namespace MSHTML {
         /// </summary>
         public bool oncontextmenu() {
             if ((this.m_oncontextmenuDelegate != null)) {
-                bool ret = this.m_oncontextmenuDelegate();
-                return ret;
+                return this.m_oncontextmenuDelegate();
             }
             else {
                 return false;
@@ -424,8 +404,7 @@ namespace MSHTML {
         /// </summary>
         public bool onbeforedeactivate() {
             if ((this.m_onbeforedeactivateDelegate != null)) {
-                bool ret = this.m_onbeforedeactivateDelegate();
-                return ret;
+                return this.m_onbeforedeactivateDelegate();
             }
             else {
                 return false;
@@ -434,8 +413,7 @@ namespace MSHTML {
         
         public bool onbeforeactivate() {
             if ((this.m_onbeforeactivateDelegate != null)) {
-                bool ret = this.m_onbeforeactivateDelegate();
-                return ret;
+                return this.m_onbeforeactivateDelegate();
             }
             else {
                 return false;
@@ -450,8 +428,7 @@ namespace MSHTML {
         
         public bool oncontrolselect() {
             if ((this.m_oncontrolselectDelegate != null)) {
-                bool ret = this.m_oncontrolselectDelegate();
-                return ret;
+                return this.m_oncontrolselectDelegate();
             }
             else {
                 return false;
@@ -464,8 +441,7 @@ namespace MSHTML {
         /// </summary>
         public bool onmovestart() {
             if ((this.m_onmovestartDelegate != null)) {
-                bool ret = this.m_onmovestartDelegate();
-                return ret;
+                return this.m_onmovestartDelegate();
             }
             else {
                 return false;
@@ -480,8 +456,7 @@ namespace MSHTML {
         
         public bool onresizestart() {
             if ((this.m_onresizestartDelegate != null)) {
-                bool ret = this.m_onresizestartDelegate();
-                return ret;
+                return this.m_onresizestartDelegate();
             }
             else {
                 return false;
@@ -512,8 +487,7 @@ namespace MSHTML {
         /// </summary>
         public bool onmousewheel() {
             if ((this.m_onmousewheelDelegate != null)) {
-                bool ret = this.m_onmousewheelDelegate();
-                return ret;
+                return this.m_onmousewheelDelegate();
             }
             else {
                 return false;

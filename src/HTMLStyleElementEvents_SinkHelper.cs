@@ -18,17 +18,13 @@ namespace MSHTML
         /// </summary>
         public bool onhelp()
         {
-            // No default is assigned because each path either sets this from the handler or
-            // returns the literal false.
-            bool returnItem;
             if ((this.m_onhelpDelegate != null))
             {
                 // The handler runs synchronously on the thread that raised the event, and the
                 // event call does not return until the handler does. An exception thrown by the
                 // handler is not caught here. COM interop turns it into a failure result for the
                 // rendering engine.
-                returnItem = this.m_onhelpDelegate();
-                return returnItem;
+                return this.m_onhelpDelegate();
             }
             // With no handler attached the result is false, never true. The caller therefore
             // cannot tell a missing handler from one that answered false, and any default a
@@ -42,33 +38,27 @@ namespace MSHTML
         /// </summary>
         public bool onclick()
         {
-            bool returnItem;
             if ((this.m_onclickDelegate != null))
             {
-                returnItem = this.m_onclickDelegate();
-                return returnItem;
+                return this.m_onclickDelegate();
             }
             return false;
         }
         
         public bool ondblclick()
         {
-            bool returnItem;
             if ((this.m_ondblclickDelegate != null))
             {
-                returnItem = this.m_ondblclickDelegate();
-                return returnItem;
+                return this.m_ondblclickDelegate();
             }
             return false;
         }
         
         public bool onkeypress()
         {
-            bool returnItem;
             if ((this.m_onkeypressDelegate != null))
             {
-                returnItem = this.m_onkeypressDelegate();
-                return returnItem;
+                return this.m_onkeypressDelegate();
             }
             return false;
         }
@@ -143,11 +133,9 @@ namespace MSHTML
         /// </summary>
         public bool onselectstart()
         {
-            bool returnItem;
             if ((this.m_onselectstartDelegate != null))
             {
-                returnItem = this.m_onselectstartDelegate();
-                return returnItem;
+                return this.m_onselectstartDelegate();
             }
             return false;
         }
@@ -167,11 +155,9 @@ namespace MSHTML
         /// </summary>
         public bool ondragstart()
         {
-            bool returnItem;
             if ((this.m_ondragstartDelegate != null))
             {
-                returnItem = this.m_ondragstartDelegate();
-                return returnItem;
+                return this.m_ondragstartDelegate();
             }
             return false;
         }
@@ -182,11 +168,9 @@ namespace MSHTML
         /// </summary>
         public bool onbeforeupdate()
         {
-            bool returnItem;
             if ((this.m_onbeforeupdateDelegate != null))
             {
-                returnItem = this.m_onbeforeupdateDelegate();
-                return returnItem;
+                return this.m_onbeforeupdateDelegate();
             }
             return false;
         }
@@ -201,11 +185,9 @@ namespace MSHTML
         
         public bool onerrorupdate()
         {
-            bool returnItem;
             if ((this.m_onerrorupdateDelegate != null))
             {
-                returnItem = this.m_onerrorupdateDelegate();
-                return returnItem;
+                return this.m_onerrorupdateDelegate();
             }
             return false;
         }
@@ -215,11 +197,9 @@ namespace MSHTML
         /// </summary>
         public bool onrowexit()
         {
-            bool returnItem;
             if ((this.m_onrowexitDelegate != null))
             {
-                returnItem = this.m_onrowexitDelegate();
-                return returnItem;
+                return this.m_onrowexitDelegate();
             }
             return false;
         }
@@ -306,11 +286,9 @@ namespace MSHTML
         
         public bool ondrag()
         {
-            bool returnItem;
             if ((this.m_ondragDelegate != null))
             {
-                returnItem = this.m_ondragDelegate();
-                return returnItem;
+                return this.m_ondragDelegate();
             }
             return false;
         }
@@ -329,22 +307,18 @@ namespace MSHTML
         
         public bool ondragenter()
         {
-            bool returnItem;
             if ((this.m_ondragenterDelegate != null))
             {
-                returnItem = this.m_ondragenterDelegate();
-                return returnItem;
+                return this.m_ondragenterDelegate();
             }
             return false;
         }
         
         public bool ondragover()
         {
-            bool returnItem;
             if ((this.m_ondragoverDelegate != null))
             {
-                returnItem = this.m_ondragoverDelegate();
-                return returnItem;
+                return this.m_ondragoverDelegate();
             }
             return false;
         }
@@ -359,11 +333,9 @@ namespace MSHTML
         
         public bool ondrop()
         {
-            bool returnItem;
             if ((this.m_ondropDelegate != null))
             {
-                returnItem = this.m_ondropDelegate();
-                return returnItem;
+                return this.m_ondropDelegate();
             }
             return false;
         }
@@ -375,66 +347,54 @@ namespace MSHTML
         /// </summary>
         public bool onbeforecut()
         {
-            bool returnItem;
             if ((this.m_onbeforecutDelegate != null))
             {
-                returnItem = this.m_onbeforecutDelegate();
-                return returnItem;
+                return this.m_onbeforecutDelegate();
             }
             return false;
         }
         
         public bool oncut()
         {
-            bool returnItem;
             if ((this.m_oncutDelegate != null))
             {
-                returnItem = this.m_oncutDelegate();
-                return returnItem;
+                return this.m_oncutDelegate();
             }
             return false;
         }
         
         public bool onbeforecopy()
         {
-            bool returnItem;
             if ((this.m_onbeforecopyDelegate != null))
             {
-                returnItem = this.m_onbeforecopyDelegate();
-                return returnItem;
+                return this.m_onbeforecopyDelegate();
             }
             return false;
         }
         
         public bool oncopy()
         {
-            bool returnItem;
             if ((this.m_oncopyDelegate != null))
             {
-                returnItem = this.m_oncopyDelegate();
-                return returnItem;
+                return this.m_oncopyDelegate();
             }
             return false;
         }
         
         public bool onbeforepaste()
         {
-            bool returnItem;
             if ((this.m_onbeforepasteDelegate != null))
             {
-                returnItem = this.m_onbeforepasteDelegate();
-                return returnItem;
+                return this.m_onbeforepasteDelegate();
             }
             return false;
         }
         
         public bool onpaste()
         {
-            bool returnItem;
             if ((this.m_onpasteDelegate != null))
             {
-                returnItem = this.m_onpasteDelegate();
-                return returnItem;
+                return this.m_onpasteDelegate();
             }
             return false;
         }
@@ -445,11 +405,9 @@ namespace MSHTML
         /// </summary>
         public bool oncontextmenu()
         {
-            bool returnItem;
             if ((this.m_oncontextmenuDelegate != null))
             {
-                returnItem = this.m_oncontextmenuDelegate();
-                return returnItem;
+                return this.m_oncontextmenuDelegate();
             }
             return false;
         }
@@ -516,22 +474,18 @@ namespace MSHTML
         /// </summary>
         public bool onbeforedeactivate()
         {
-            bool returnItem;
             if ((this.m_onbeforedeactivateDelegate != null))
             {
-                returnItem = this.m_onbeforedeactivateDelegate();
-                return returnItem;
+                return this.m_onbeforedeactivateDelegate();
             }
             return false;
         }
         
         public bool onbeforeactivate()
         {
-            bool returnItem;
             if ((this.m_onbeforeactivateDelegate != null))
             {
-                returnItem = this.m_onbeforeactivateDelegate();
-                return returnItem;
+                return this.m_onbeforeactivateDelegate();
             }
             return false;
         }
@@ -550,22 +504,18 @@ namespace MSHTML
         /// </summary>
         public bool oncontrolselect()
         {
-            bool returnItem;
             if ((this.m_oncontrolselectDelegate != null))
             {
-                returnItem = this.m_oncontrolselectDelegate();
-                return returnItem;
+                return this.m_oncontrolselectDelegate();
             }
             return false;
         }
         
         public bool onmovestart()
         {
-            bool returnItem;
             if ((this.m_onmovestartDelegate != null))
             {
-                returnItem = this.m_onmovestartDelegate();
-                return returnItem;
+                return this.m_onmovestartDelegate();
             }
             return false;
         }
@@ -580,11 +530,9 @@ namespace MSHTML
         
         public bool onresizestart()
         {
-            bool returnItem;
             if ((this.m_onresizestartDelegate != null))
             {
-                returnItem = this.m_onresizestartDelegate();
-                return returnItem;
+                return this.m_onresizestartDelegate();
             }
             return false;
         }
@@ -622,11 +570,9 @@ namespace MSHTML
         /// </summary>
         public bool onmousewheel()
         {
-            bool returnItem;
             if ((this.m_onmousewheelDelegate != null))
             {
-                returnItem = this.m_onmousewheelDelegate();
-                return returnItem;
+                return this.m_onmousewheelDelegate();
             }
             return false;
         }
