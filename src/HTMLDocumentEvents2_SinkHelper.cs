@@ -10,98 +10,98 @@ public sealed partial class HTMLDocumentEvents2_SinkHelper
     /// Each method passes the event object it was given straight to one delegate field, without
     /// checking or copying it. A null event object therefore reaches the handler as null.
     /// </summary>
-    public bool onhelp(IHTMLEventObj a)
+    public bool onhelp(IHTMLEventObj eventObj)
     {
         // With no delegate, onhelp answers false. Otherwise the handler's own result goes back
         // unchanged. The same rule holds for every other method here that returns bool.
         if(m_onhelpDelegate != null)
-            return m_onhelpDelegate(a);
+            return m_onhelpDelegate(eventObj);
         else
             return false;
     }
 
-    public bool onclick(IHTMLEventObj a)
+    public bool onclick(IHTMLEventObj eventObj)
     {
         if(m_onclickDelegate != null)
-            return m_onclickDelegate(a);
+            return m_onclickDelegate(eventObj);
         else
             return false;
     }
 
-    public bool ondblclick(IHTMLEventObj a)
+    public bool ondblclick(IHTMLEventObj eventObj)
     {
         if(m_ondblclickDelegate != null)
-            return m_ondblclickDelegate(a);
+            return m_ondblclickDelegate(eventObj);
         else
             return false;
     }
 
-    public void onkeydown(IHTMLEventObj a)
+    public void onkeydown(IHTMLEventObj eventObj)
     {
         // Events that expect no answer are simply dropped when nothing is registered. An exception
         // thrown by the handler is not caught here, so it leaves this method.
         if(m_onkeydownDelegate != null)
-            m_onkeydownDelegate(a);
+            m_onkeydownDelegate(eventObj);
         return;
     }
 
-    public void onkeyup(IHTMLEventObj a)
+    public void onkeyup(IHTMLEventObj eventObj)
     {
         if(m_onkeyupDelegate != null)
-            m_onkeyupDelegate(a);
+            m_onkeyupDelegate(eventObj);
         return;
     }
 
     /// <summary>
     /// Of the key events, only onkeypress returns an answer. onkeydown and onkeyup drop it.
     /// </summary>
-    public bool onkeypress(IHTMLEventObj a)
+    public bool onkeypress(IHTMLEventObj eventObj)
     {
         if(m_onkeypressDelegate != null)
-            return m_onkeypressDelegate(a);
+            return m_onkeypressDelegate(eventObj);
         else
             return false;
     }
 
-    public void onmousedown(IHTMLEventObj a)
+    public void onmousedown(IHTMLEventObj eventObj)
     {
         if(m_onmousedownDelegate != null)
-            m_onmousedownDelegate(a);
+            m_onmousedownDelegate(eventObj);
         return;
     }
 
-    public void onmousemove(IHTMLEventObj a)
+    public void onmousemove(IHTMLEventObj eventObj)
     {
         if(m_onmousemoveDelegate != null)
-            m_onmousemoveDelegate(a);
+            m_onmousemoveDelegate(eventObj);
         return;
     }
 
-    public void onmouseup(IHTMLEventObj a)
+    public void onmouseup(IHTMLEventObj eventObj)
     {
         if(m_onmouseupDelegate != null)
-            m_onmouseupDelegate(a);
+            m_onmouseupDelegate(eventObj);
         return;
     }
 
-    public void onmouseout(IHTMLEventObj a)
+    public void onmouseout(IHTMLEventObj eventObj)
     {
         if(m_onmouseoutDelegate != null)
-            m_onmouseoutDelegate(a);
+            m_onmouseoutDelegate(eventObj);
         return;
     }
 
-    public void onmouseover(IHTMLEventObj a)
+    public void onmouseover(IHTMLEventObj eventObj)
     {
         if(m_onmouseoverDelegate != null)
-            m_onmouseoverDelegate(a);
+            m_onmouseoverDelegate(eventObj);
         return;
     }
 
-    public void onreadystatechange(IHTMLEventObj a)
+    public void onreadystatechange(IHTMLEventObj eventObj)
     {
         if(m_onreadystatechangeDelegate != null)
-            m_onreadystatechangeDelegate(a);
+            m_onreadystatechangeDelegate(eventObj);
         return;
     }
 
@@ -109,143 +109,143 @@ public sealed partial class HTMLDocumentEvents2_SinkHelper
     /// Of the data-update events, onbeforeupdate, onrowexit and onerrorupdate return an answer.
     /// onafterupdate, onrowenter and the row and cell change events do not.
     /// </summary>
-    public bool onbeforeupdate(IHTMLEventObj a)
+    public bool onbeforeupdate(IHTMLEventObj eventObj)
     {
         if(m_onbeforeupdateDelegate != null)
-            return m_onbeforeupdateDelegate(a);
+            return m_onbeforeupdateDelegate(eventObj);
         else
             return false;
     }
 
-    public void onafterupdate(IHTMLEventObj a)
+    public void onafterupdate(IHTMLEventObj eventObj)
     {
         if(m_onafterupdateDelegate != null)
-            m_onafterupdateDelegate(a);
+            m_onafterupdateDelegate(eventObj);
         return;
     }
 
-    public bool onrowexit(IHTMLEventObj a)
+    public bool onrowexit(IHTMLEventObj eventObj)
     {
         if(m_onrowexitDelegate != null)
-            return m_onrowexitDelegate(a);
+            return m_onrowexitDelegate(eventObj);
         else
             return false;
     }
 
-    public void onrowenter(IHTMLEventObj a)
+    public void onrowenter(IHTMLEventObj eventObj)
     {
         if(m_onrowenterDelegate != null)
-            m_onrowenterDelegate(a);
+            m_onrowenterDelegate(eventObj);
         return;
     }
 
-    public bool ondragstart(IHTMLEventObj a)
+    public bool ondragstart(IHTMLEventObj eventObj)
     {
         if(m_ondragstartDelegate != null)
-            return m_ondragstartDelegate(a);
+            return m_ondragstartDelegate(eventObj);
         else
             return false;
     }
 
-    public bool onselectstart(IHTMLEventObj a)
+    public bool onselectstart(IHTMLEventObj eventObj)
     {
         if(m_onselectstartDelegate != null)
-            return m_onselectstartDelegate(a);
+            return m_onselectstartDelegate(eventObj);
         else
             return false;
     }
 
-    public bool onerrorupdate(IHTMLEventObj a)
+    public bool onerrorupdate(IHTMLEventObj eventObj)
     {
         if(m_onerrorupdateDelegate != null)
-            return m_onerrorupdateDelegate(a);
+            return m_onerrorupdateDelegate(eventObj);
         else
             return false;
     }
 
-    public bool oncontextmenu(IHTMLEventObj a)
+    public bool oncontextmenu(IHTMLEventObj eventObj)
     {
         if(m_oncontextmenuDelegate != null)
-            return m_oncontextmenuDelegate(a);
+            return m_oncontextmenuDelegate(eventObj);
         else
             return false;
     }
 
-    public bool onstop(IHTMLEventObj a)
+    public bool onstop(IHTMLEventObj eventObj)
     {
         if(m_onstopDelegate != null)
-            return m_onstopDelegate(a);
+            return m_onstopDelegate(eventObj);
         else
             return false;
     }
 
-    public void onrowsdelete(IHTMLEventObj a)
+    public void onrowsdelete(IHTMLEventObj eventObj)
     {
         if(m_onrowsdeleteDelegate != null)
-            m_onrowsdeleteDelegate(a);
+            m_onrowsdeleteDelegate(eventObj);
         return;
     }
 
-    public void onrowsinserted(IHTMLEventObj a)
+    public void onrowsinserted(IHTMLEventObj eventObj)
     {
         if(m_onrowsinsertedDelegate != null)
-            m_onrowsinsertedDelegate(a);
+            m_onrowsinsertedDelegate(eventObj);
         return;
     }
 
-    public void oncellchange(IHTMLEventObj a)
+    public void oncellchange(IHTMLEventObj eventObj)
     {
         if(m_oncellchangeDelegate != null)
-            m_oncellchangeDelegate(a);
+            m_oncellchangeDelegate(eventObj);
         return;
     }
 
-    public void onpropertychange(IHTMLEventObj a)
+    public void onpropertychange(IHTMLEventObj eventObj)
     {
         if(m_onpropertychangeDelegate != null)
-            m_onpropertychangeDelegate(a);
+            m_onpropertychangeDelegate(eventObj);
         return;
     }
 
-    public void ondatasetchanged(IHTMLEventObj a)
+    public void ondatasetchanged(IHTMLEventObj eventObj)
     {
         if(m_ondatasetchangedDelegate != null)
-            m_ondatasetchangedDelegate(a);
+            m_ondatasetchangedDelegate(eventObj);
         return;
     }
 
-    public void ondataavailable(IHTMLEventObj a)
+    public void ondataavailable(IHTMLEventObj eventObj)
     {
         if(m_ondataavailableDelegate != null)
-            m_ondataavailableDelegate(a);
+            m_ondataavailableDelegate(eventObj);
         return;
     }
 
-    public void ondatasetcomplete(IHTMLEventObj a)
+    public void ondatasetcomplete(IHTMLEventObj eventObj)
     {
         if(m_ondatasetcompleteDelegate != null)
-            m_ondatasetcompleteDelegate(a);
+            m_ondatasetcompleteDelegate(eventObj);
         return;
     }
 
-    public void onbeforeeditfocus(IHTMLEventObj a)
+    public void onbeforeeditfocus(IHTMLEventObj eventObj)
     {
         if(m_onbeforeeditfocusDelegate != null)
-            m_onbeforeeditfocusDelegate(a);
+            m_onbeforeeditfocusDelegate(eventObj);
         return;
     }
 
-    public void onselectionchange(IHTMLEventObj a)
+    public void onselectionchange(IHTMLEventObj eventObj)
     {
         if(m_onselectionchangeDelegate != null)
-            m_onselectionchangeDelegate(a);
+            m_onselectionchangeDelegate(eventObj);
         return;
     }
 
-    public bool oncontrolselect(IHTMLEventObj a)
+    public bool oncontrolselect(IHTMLEventObj eventObj)
     {
         if(m_oncontrolselectDelegate != null)
-            return m_oncontrolselectDelegate(a);
+            return m_oncontrolselectDelegate(eventObj);
         else
             return false;
     }
@@ -254,39 +254,39 @@ public sealed partial class HTMLDocumentEvents2_SinkHelper
     /// The wheel event returns an answer, unlike the other mouse events here. Without a handler
     /// that answer is false.
     /// </summary>
-    public bool onmousewheel(IHTMLEventObj a)
+    public bool onmousewheel(IHTMLEventObj eventObj)
     {
         if(m_onmousewheelDelegate != null)
-            return m_onmousewheelDelegate(a);
+            return m_onmousewheelDelegate(eventObj);
         else
             return false;
     }
 
-    public void onfocusin(IHTMLEventObj a)
+    public void onfocusin(IHTMLEventObj eventObj)
     {
         if(m_onfocusinDelegate != null)
-            m_onfocusinDelegate(a);
+            m_onfocusinDelegate(eventObj);
         return;
     }
 
-    public void onfocusout(IHTMLEventObj a)
+    public void onfocusout(IHTMLEventObj eventObj)
     {
         if(m_onfocusoutDelegate != null)
-            m_onfocusoutDelegate(a);
+            m_onfocusoutDelegate(eventObj);
         return;
     }
 
-    public void onactivate(IHTMLEventObj a)
+    public void onactivate(IHTMLEventObj eventObj)
     {
         if(m_onactivateDelegate != null)
-            m_onactivateDelegate(a);
+            m_onactivateDelegate(eventObj);
         return;
     }
 
-    public void ondeactivate(IHTMLEventObj a)
+    public void ondeactivate(IHTMLEventObj eventObj)
     {
         if(m_ondeactivateDelegate != null)
-            m_ondeactivateDelegate(a);
+            m_ondeactivateDelegate(eventObj);
         return;
     }
 
@@ -294,18 +294,18 @@ public sealed partial class HTMLDocumentEvents2_SinkHelper
     /// Of the activation events, only the two "before" ones return an answer. onactivate and
     /// ondeactivate give none, so a handler can report a result only before activation changes.
     /// </summary>
-    public bool onbeforeactivate(IHTMLEventObj a)
+    public bool onbeforeactivate(IHTMLEventObj eventObj)
     {
         if(m_onbeforeactivateDelegate != null)
-            return m_onbeforeactivateDelegate(a);
+            return m_onbeforeactivateDelegate(eventObj);
         else
             return false;
     }
 
-    public bool onbeforedeactivate(IHTMLEventObj a)
+    public bool onbeforedeactivate(IHTMLEventObj eventObj)
     {
         if(m_onbeforedeactivateDelegate != null)
-            return m_onbeforedeactivateDelegate(a);
+            return m_onbeforedeactivateDelegate(eventObj);
         else
             return false;
     }

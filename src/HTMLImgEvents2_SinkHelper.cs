@@ -15,7 +15,7 @@ namespace MSHTML
         /// and none can switch between bool and void, without breaking the interface. With
         /// ClassInterface(None), COM sees this object only through the interfaces it implements.
         /// </summary>
-        public bool onhelp(IHTMLEventObj a)
+        public bool onhelp(IHTMLEventObj eventObj)
         {
             // The null test has to come before the call. Invoking an unset delegate field throws
             // NullReferenceException, so an event with no handler would fail instead of reaching
@@ -25,7 +25,7 @@ namespace MSHTML
                 // If several handlers have been combined into this field, they all run in order
                 // and only the last one's result is returned. The results of the earlier handlers
                 // are dropped.
-                return this.m_onhelpDelegate(a);
+                return this.m_onhelpDelegate(eventObj);
             }
             else
             {
@@ -35,11 +35,11 @@ namespace MSHTML
             }
         }
         
-        public bool onclick(IHTMLEventObj a)
+        public bool onclick(IHTMLEventObj eventObj)
         {
             if ((this.m_onclickDelegate != null))
             {
-                return this.m_onclickDelegate(a);
+                return this.m_onclickDelegate(eventObj);
             }
             else
             {
@@ -47,11 +47,11 @@ namespace MSHTML
             }
         }
         
-        public bool ondblclick(IHTMLEventObj a)
+        public bool ondblclick(IHTMLEventObj eventObj)
         {
             if ((this.m_ondblclickDelegate != null))
             {
-                return this.m_ondblclickDelegate(a);
+                return this.m_ondblclickDelegate(eventObj);
             }
             else
             {
@@ -62,11 +62,11 @@ namespace MSHTML
         /// <summary>
         /// onkeypress passes the handler's result back. onkeydown and onkeyup are void.
         /// </summary>
-        public bool onkeypress(IHTMLEventObj a)
+        public bool onkeypress(IHTMLEventObj eventObj)
         {
             if ((this.m_onkeypressDelegate != null))
             {
-                return this.m_onkeypressDelegate(a);
+                return this.m_onkeypressDelegate(eventObj);
             }
             else
             {
@@ -78,70 +78,70 @@ namespace MSHTML
         /// Void events have no default branch. With no handler the call simply returns, and a
         /// handler can react to the event but cannot pass anything back.
         /// </summary>
-        public void onkeydown(IHTMLEventObj a)
+        public void onkeydown(IHTMLEventObj eventObj)
         {
             if ((this.m_onkeydownDelegate != null))
             {
                 // An exception thrown by the handler is not caught here. It leaves through the COM
                 // interop layer, which turns it into a failure result for the renderer rather than
                 // a normal return.
-                this.m_onkeydownDelegate(a);
+                this.m_onkeydownDelegate(eventObj);
             }
         }
         
-        public void onkeyup(IHTMLEventObj a)
+        public void onkeyup(IHTMLEventObj eventObj)
         {
             if ((this.m_onkeyupDelegate != null))
             {
-                this.m_onkeyupDelegate(a);
+                this.m_onkeyupDelegate(eventObj);
             }
         }
         
-        public void onmouseout(IHTMLEventObj a)
+        public void onmouseout(IHTMLEventObj eventObj)
         {
             if ((this.m_onmouseoutDelegate != null))
             {
-                this.m_onmouseoutDelegate(a);
+                this.m_onmouseoutDelegate(eventObj);
             }
         }
         
-        public void onmouseover(IHTMLEventObj a)
+        public void onmouseover(IHTMLEventObj eventObj)
         {
             if ((this.m_onmouseoverDelegate != null))
             {
-                this.m_onmouseoverDelegate(a);
+                this.m_onmouseoverDelegate(eventObj);
             }
         }
         
-        public void onmousemove(IHTMLEventObj a)
+        public void onmousemove(IHTMLEventObj eventObj)
         {
             if ((this.m_onmousemoveDelegate != null))
             {
-                this.m_onmousemoveDelegate(a);
+                this.m_onmousemoveDelegate(eventObj);
             }
         }
         
-        public void onmousedown(IHTMLEventObj a)
+        public void onmousedown(IHTMLEventObj eventObj)
         {
             if ((this.m_onmousedownDelegate != null))
             {
-                this.m_onmousedownDelegate(a);
+                this.m_onmousedownDelegate(eventObj);
             }
         }
         
-        public void onmouseup(IHTMLEventObj a)
+        public void onmouseup(IHTMLEventObj eventObj)
         {
             if ((this.m_onmouseupDelegate != null))
             {
-                this.m_onmouseupDelegate(a);
+                this.m_onmouseupDelegate(eventObj);
             }
         }
         
-        public bool onselectstart(IHTMLEventObj a)
+        public bool onselectstart(IHTMLEventObj eventObj)
         {
             if ((this.m_onselectstartDelegate != null))
             {
-                return this.m_onselectstartDelegate(a);
+                return this.m_onselectstartDelegate(eventObj);
             }
             else
             {
@@ -149,11 +149,11 @@ namespace MSHTML
             }
         }
         
-        public void onfilterchange(IHTMLEventObj a)
+        public void onfilterchange(IHTMLEventObj eventObj)
         {
             if ((this.m_onfilterchangeDelegate != null))
             {
-                this.m_onfilterchangeDelegate(a);
+                this.m_onfilterchangeDelegate(eventObj);
             }
         }
         
@@ -161,11 +161,11 @@ namespace MSHTML
         /// ondragstart, ondrag, ondragenter, ondragover and ondrop return the handler's result.
         /// ondragend and ondragleave are void, so handlers for those two cannot pass anything back.
         /// </summary>
-        public bool ondragstart(IHTMLEventObj a)
+        public bool ondragstart(IHTMLEventObj eventObj)
         {
             if ((this.m_ondragstartDelegate != null))
             {
-                return this.m_ondragstartDelegate(a);
+                return this.m_ondragstartDelegate(eventObj);
             }
             else
             {
@@ -177,11 +177,11 @@ namespace MSHTML
         /// onbeforeupdate, onerrorupdate and onrowexit return the handler's result. onafterupdate
         /// and onrowenter, the events that pair with them, are void.
         /// </summary>
-        public bool onbeforeupdate(IHTMLEventObj a)
+        public bool onbeforeupdate(IHTMLEventObj eventObj)
         {
             if ((this.m_onbeforeupdateDelegate != null))
             {
-                return this.m_onbeforeupdateDelegate(a);
+                return this.m_onbeforeupdateDelegate(eventObj);
             }
             else
             {
@@ -189,19 +189,19 @@ namespace MSHTML
             }
         }
         
-        public void onafterupdate(IHTMLEventObj a)
+        public void onafterupdate(IHTMLEventObj eventObj)
         {
             if ((this.m_onafterupdateDelegate != null))
             {
-                this.m_onafterupdateDelegate(a);
+                this.m_onafterupdateDelegate(eventObj);
             }
         }
         
-        public bool onerrorupdate(IHTMLEventObj a)
+        public bool onerrorupdate(IHTMLEventObj eventObj)
         {
             if ((this.m_onerrorupdateDelegate != null))
             {
-                return this.m_onerrorupdateDelegate(a);
+                return this.m_onerrorupdateDelegate(eventObj);
             }
             else
             {
@@ -209,11 +209,11 @@ namespace MSHTML
             }
         }
         
-        public bool onrowexit(IHTMLEventObj a)
+        public bool onrowexit(IHTMLEventObj eventObj)
         {
             if ((this.m_onrowexitDelegate != null))
             {
-                return this.m_onrowexitDelegate(a);
+                return this.m_onrowexitDelegate(eventObj);
             }
             else
             {
@@ -221,91 +221,91 @@ namespace MSHTML
             }
         }
         
-        public void onrowenter(IHTMLEventObj a)
+        public void onrowenter(IHTMLEventObj eventObj)
         {
             if ((this.m_onrowenterDelegate != null))
             {
-                this.m_onrowenterDelegate(a);
+                this.m_onrowenterDelegate(eventObj);
             }
         }
         
-        public void ondatasetchanged(IHTMLEventObj a)
+        public void ondatasetchanged(IHTMLEventObj eventObj)
         {
             if ((this.m_ondatasetchangedDelegate != null))
             {
-                this.m_ondatasetchangedDelegate(a);
+                this.m_ondatasetchangedDelegate(eventObj);
             }
         }
         
-        public void ondataavailable(IHTMLEventObj a)
+        public void ondataavailable(IHTMLEventObj eventObj)
         {
             if ((this.m_ondataavailableDelegate != null))
             {
-                this.m_ondataavailableDelegate(a);
+                this.m_ondataavailableDelegate(eventObj);
             }
         }
         
-        public void ondatasetcomplete(IHTMLEventObj a)
+        public void ondatasetcomplete(IHTMLEventObj eventObj)
         {
             if ((this.m_ondatasetcompleteDelegate != null))
             {
-                this.m_ondatasetcompleteDelegate(a);
+                this.m_ondatasetcompleteDelegate(eventObj);
             }
         }
         
-        public void onlosecapture(IHTMLEventObj a)
+        public void onlosecapture(IHTMLEventObj eventObj)
         {
             if ((this.m_onlosecaptureDelegate != null))
             {
-                this.m_onlosecaptureDelegate(a);
+                this.m_onlosecaptureDelegate(eventObj);
             }
         }
         
-        public void onpropertychange(IHTMLEventObj a)
+        public void onpropertychange(IHTMLEventObj eventObj)
         {
             if ((this.m_onpropertychangeDelegate != null))
             {
-                this.m_onpropertychangeDelegate(a);
+                this.m_onpropertychangeDelegate(eventObj);
             }
         }
         
-        public void onscroll(IHTMLEventObj a)
+        public void onscroll(IHTMLEventObj eventObj)
         {
             if ((this.m_onscrollDelegate != null))
             {
-                this.m_onscrollDelegate(a);
+                this.m_onscrollDelegate(eventObj);
             }
         }
         
-        public void onfocus(IHTMLEventObj a)
+        public void onfocus(IHTMLEventObj eventObj)
         {
             if ((this.m_onfocusDelegate != null))
             {
-                this.m_onfocusDelegate(a);
+                this.m_onfocusDelegate(eventObj);
             }
         }
         
-        public void onblur(IHTMLEventObj a)
+        public void onblur(IHTMLEventObj eventObj)
         {
             if ((this.m_onblurDelegate != null))
             {
-                this.m_onblurDelegate(a);
+                this.m_onblurDelegate(eventObj);
             }
         }
         
-        public void onresize(IHTMLEventObj a)
+        public void onresize(IHTMLEventObj eventObj)
         {
             if ((this.m_onresizeDelegate != null))
             {
-                this.m_onresizeDelegate(a);
+                this.m_onresizeDelegate(eventObj);
             }
         }
         
-        public bool ondrag(IHTMLEventObj a)
+        public bool ondrag(IHTMLEventObj eventObj)
         {
             if ((this.m_ondragDelegate != null))
             {
-                return this.m_ondragDelegate(a);
+                return this.m_ondragDelegate(eventObj);
             }
             else
             {
@@ -313,19 +313,19 @@ namespace MSHTML
             }
         }
         
-        public void ondragend(IHTMLEventObj a)
+        public void ondragend(IHTMLEventObj eventObj)
         {
             if ((this.m_ondragendDelegate != null))
             {
-                this.m_ondragendDelegate(a);
+                this.m_ondragendDelegate(eventObj);
             }
         }
         
-        public bool ondragenter(IHTMLEventObj a)
+        public bool ondragenter(IHTMLEventObj eventObj)
         {
             if ((this.m_ondragenterDelegate != null))
             {
-                return this.m_ondragenterDelegate(a);
+                return this.m_ondragenterDelegate(eventObj);
             }
             else
             {
@@ -333,11 +333,11 @@ namespace MSHTML
             }
         }
         
-        public bool ondragover(IHTMLEventObj a)
+        public bool ondragover(IHTMLEventObj eventObj)
         {
             if ((this.m_ondragoverDelegate != null))
             {
-                return this.m_ondragoverDelegate(a);
+                return this.m_ondragoverDelegate(eventObj);
             }
             else
             {
@@ -345,19 +345,19 @@ namespace MSHTML
             }
         }
         
-        public void ondragleave(IHTMLEventObj a)
+        public void ondragleave(IHTMLEventObj eventObj)
         {
             if ((this.m_ondragleaveDelegate != null))
             {
-                this.m_ondragleaveDelegate(a);
+                this.m_ondragleaveDelegate(eventObj);
             }
         }
         
-        public bool ondrop(IHTMLEventObj a)
+        public bool ondrop(IHTMLEventObj eventObj)
         {
             if ((this.m_ondropDelegate != null))
             {
-                return this.m_ondropDelegate(a);
+                return this.m_ondropDelegate(eventObj);
             }
             else
             {
@@ -369,11 +369,11 @@ namespace MSHTML
         /// Each clipboard action has a before event and an action event. All six methods for cut,
         /// copy and paste are bool and pass back whatever the handler returns.
         /// </summary>
-        public bool onbeforecut(IHTMLEventObj a)
+        public bool onbeforecut(IHTMLEventObj eventObj)
         {
             if ((this.m_onbeforecutDelegate != null))
             {
-                return this.m_onbeforecutDelegate(a);
+                return this.m_onbeforecutDelegate(eventObj);
             }
             else
             {
@@ -381,11 +381,11 @@ namespace MSHTML
             }
         }
         
-        public bool oncut(IHTMLEventObj a)
+        public bool oncut(IHTMLEventObj eventObj)
         {
             if ((this.m_oncutDelegate != null))
             {
-                return this.m_oncutDelegate(a);
+                return this.m_oncutDelegate(eventObj);
             }
             else
             {
@@ -393,11 +393,11 @@ namespace MSHTML
             }
         }
         
-        public bool onbeforecopy(IHTMLEventObj a)
+        public bool onbeforecopy(IHTMLEventObj eventObj)
         {
             if ((this.m_onbeforecopyDelegate != null))
             {
-                return this.m_onbeforecopyDelegate(a);
+                return this.m_onbeforecopyDelegate(eventObj);
             }
             else
             {
@@ -405,11 +405,11 @@ namespace MSHTML
             }
         }
         
-        public bool oncopy(IHTMLEventObj a)
+        public bool oncopy(IHTMLEventObj eventObj)
         {
             if ((this.m_oncopyDelegate != null))
             {
-                return this.m_oncopyDelegate(a);
+                return this.m_oncopyDelegate(eventObj);
             }
             else
             {
@@ -417,11 +417,11 @@ namespace MSHTML
             }
         }
         
-        public bool onbeforepaste(IHTMLEventObj a)
+        public bool onbeforepaste(IHTMLEventObj eventObj)
         {
             if ((this.m_onbeforepasteDelegate != null))
             {
-                return this.m_onbeforepasteDelegate(a);
+                return this.m_onbeforepasteDelegate(eventObj);
             }
             else
             {
@@ -429,11 +429,11 @@ namespace MSHTML
             }
         }
         
-        public bool onpaste(IHTMLEventObj a)
+        public bool onpaste(IHTMLEventObj eventObj)
         {
             if ((this.m_onpasteDelegate != null))
             {
-                return this.m_onpasteDelegate(a);
+                return this.m_onpasteDelegate(eventObj);
             }
             else
             {
@@ -441,11 +441,11 @@ namespace MSHTML
             }
         }
         
-        public bool oncontextmenu(IHTMLEventObj a)
+        public bool oncontextmenu(IHTMLEventObj eventObj)
         {
             if ((this.m_oncontextmenuDelegate != null))
             {
-                return this.m_oncontextmenuDelegate(a);
+                return this.m_oncontextmenuDelegate(eventObj);
             }
             else
             {
@@ -453,83 +453,83 @@ namespace MSHTML
             }
         }
         
-        public void onrowsdelete(IHTMLEventObj a)
+        public void onrowsdelete(IHTMLEventObj eventObj)
         {
             if ((this.m_onrowsdeleteDelegate != null))
             {
-                this.m_onrowsdeleteDelegate(a);
+                this.m_onrowsdeleteDelegate(eventObj);
             }
         }
         
-        public void onrowsinserted(IHTMLEventObj a)
+        public void onrowsinserted(IHTMLEventObj eventObj)
         {
             if ((this.m_onrowsinsertedDelegate != null))
             {
-                this.m_onrowsinsertedDelegate(a);
+                this.m_onrowsinsertedDelegate(eventObj);
             }
         }
         
-        public void oncellchange(IHTMLEventObj a)
+        public void oncellchange(IHTMLEventObj eventObj)
         {
             if ((this.m_oncellchangeDelegate != null))
             {
-                this.m_oncellchangeDelegate(a);
+                this.m_oncellchangeDelegate(eventObj);
             }
         }
         
-        public void onreadystatechange(IHTMLEventObj a)
+        public void onreadystatechange(IHTMLEventObj eventObj)
         {
             if ((this.m_onreadystatechangeDelegate != null))
             {
-                this.m_onreadystatechangeDelegate(a);
+                this.m_onreadystatechangeDelegate(eventObj);
             }
         }
         
-        public void onlayoutcomplete(IHTMLEventObj a)
+        public void onlayoutcomplete(IHTMLEventObj eventObj)
         {
             if ((this.m_onlayoutcompleteDelegate != null))
             {
-                this.m_onlayoutcompleteDelegate(a);
+                this.m_onlayoutcompleteDelegate(eventObj);
             }
         }
         
-        public void onpage(IHTMLEventObj a)
+        public void onpage(IHTMLEventObj eventObj)
         {
             if ((this.m_onpageDelegate != null))
             {
-                this.m_onpageDelegate(a);
+                this.m_onpageDelegate(eventObj);
             }
         }
         
-        public void onmouseenter(IHTMLEventObj a)
+        public void onmouseenter(IHTMLEventObj eventObj)
         {
             if ((this.m_onmouseenterDelegate != null))
             {
-                this.m_onmouseenterDelegate(a);
+                this.m_onmouseenterDelegate(eventObj);
             }
         }
         
-        public void onmouseleave(IHTMLEventObj a)
+        public void onmouseleave(IHTMLEventObj eventObj)
         {
             if ((this.m_onmouseleaveDelegate != null))
             {
-                this.m_onmouseleaveDelegate(a);
+                this.m_onmouseleaveDelegate(eventObj);
             }
         }
         
-        public void onactivate(IHTMLEventObj a)
+        public void onactivate(IHTMLEventObj eventObj)
         {
             if ((this.m_onactivateDelegate != null))
             {
-                this.m_onactivateDelegate(a);
+                this.m_onactivateDelegate(eventObj);
             }
         }
         
-        public void ondeactivate(IHTMLEventObj a)
+        public void ondeactivate(IHTMLEventObj eventObj)
         {
             if ((this.m_ondeactivateDelegate != null))
             {
-                this.m_ondeactivateDelegate(a);
+                this.m_ondeactivateDelegate(eventObj);
             }
         }
         
@@ -537,11 +537,11 @@ namespace MSHTML
         /// onbeforedeactivate and onbeforeactivate return a result. onactivate, ondeactivate,
         /// onfocusin and onfocusout are void.
         /// </summary>
-        public bool onbeforedeactivate(IHTMLEventObj a)
+        public bool onbeforedeactivate(IHTMLEventObj eventObj)
         {
             if ((this.m_onbeforedeactivateDelegate != null))
             {
-                return this.m_onbeforedeactivateDelegate(a);
+                return this.m_onbeforedeactivateDelegate(eventObj);
             }
             else
             {
@@ -549,11 +549,11 @@ namespace MSHTML
             }
         }
         
-        public bool onbeforeactivate(IHTMLEventObj a)
+        public bool onbeforeactivate(IHTMLEventObj eventObj)
         {
             if ((this.m_onbeforeactivateDelegate != null))
             {
-                return this.m_onbeforeactivateDelegate(a);
+                return this.m_onbeforeactivateDelegate(eventObj);
             }
             else
             {
@@ -561,27 +561,27 @@ namespace MSHTML
             }
         }
         
-        public void onfocusin(IHTMLEventObj a)
+        public void onfocusin(IHTMLEventObj eventObj)
         {
             if ((this.m_onfocusinDelegate != null))
             {
-                this.m_onfocusinDelegate(a);
+                this.m_onfocusinDelegate(eventObj);
             }
         }
         
-        public void onfocusout(IHTMLEventObj a)
+        public void onfocusout(IHTMLEventObj eventObj)
         {
             if ((this.m_onfocusoutDelegate != null))
             {
-                this.m_onfocusoutDelegate(a);
+                this.m_onfocusoutDelegate(eventObj);
             }
         }
         
-        public void onmove(IHTMLEventObj a)
+        public void onmove(IHTMLEventObj eventObj)
         {
             if ((this.m_onmoveDelegate != null))
             {
-                this.m_onmoveDelegate(a);
+                this.m_onmoveDelegate(eventObj);
             }
         }
         
@@ -589,11 +589,11 @@ namespace MSHTML
         /// oncontrolselect returns the handler's result. When no handler is set it gives false,
         /// like the other bool events.
         /// </summary>
-        public bool oncontrolselect(IHTMLEventObj a)
+        public bool oncontrolselect(IHTMLEventObj eventObj)
         {
             if ((this.m_oncontrolselectDelegate != null))
             {
-                return this.m_oncontrolselectDelegate(a);
+                return this.m_oncontrolselectDelegate(eventObj);
             }
             else
             {
@@ -605,11 +605,11 @@ namespace MSHTML
         /// Of the move and resize events, only onmovestart and onresizestart return a result.
         /// onmove, onmoveend, onresize and onresizeend are void.
         /// </summary>
-        public bool onmovestart(IHTMLEventObj a)
+        public bool onmovestart(IHTMLEventObj eventObj)
         {
             if ((this.m_onmovestartDelegate != null))
             {
-                return this.m_onmovestartDelegate(a);
+                return this.m_onmovestartDelegate(eventObj);
             }
             else
             {
@@ -617,19 +617,19 @@ namespace MSHTML
             }
         }
         
-        public void onmoveend(IHTMLEventObj a)
+        public void onmoveend(IHTMLEventObj eventObj)
         {
             if ((this.m_onmoveendDelegate != null))
             {
-                this.m_onmoveendDelegate(a);
+                this.m_onmoveendDelegate(eventObj);
             }
         }
         
-        public bool onresizestart(IHTMLEventObj a)
+        public bool onresizestart(IHTMLEventObj eventObj)
         {
             if ((this.m_onresizestartDelegate != null))
             {
-                return this.m_onresizestartDelegate(a);
+                return this.m_onresizestartDelegate(eventObj);
             }
             else
             {
@@ -637,11 +637,11 @@ namespace MSHTML
             }
         }
         
-        public void onresizeend(IHTMLEventObj a)
+        public void onresizeend(IHTMLEventObj eventObj)
         {
             if ((this.m_onresizeendDelegate != null))
             {
-                this.m_onresizeendDelegate(a);
+                this.m_onresizeendDelegate(eventObj);
             }
         }
         
@@ -649,11 +649,11 @@ namespace MSHTML
         /// Besides onclick, ondblclick and oncontextmenu, onmousewheel is the only mouse event here
         /// that returns the handler's result. Movement, button and enter or leave events are void.
         /// </summary>
-        public bool onmousewheel(IHTMLEventObj a)
+        public bool onmousewheel(IHTMLEventObj eventObj)
         {
             if ((this.m_onmousewheelDelegate != null))
             {
-                return this.m_onmousewheelDelegate(a);
+                return this.m_onmousewheelDelegate(eventObj);
             }
             else
             {
@@ -665,27 +665,27 @@ namespace MSHTML
         /// onload, onerror and onabort are void, so their handlers can react but return nothing to
         /// the renderer.
         /// </summary>
-        public void onload(IHTMLEventObj a)
+        public void onload(IHTMLEventObj eventObj)
         {
             if ((this.m_onloadDelegate != null))
             {
-                this.m_onloadDelegate(a);
+                this.m_onloadDelegate(eventObj);
             }
         }
         
-        public void onerror(IHTMLEventObj a)
+        public void onerror(IHTMLEventObj eventObj)
         {
             if ((this.m_onerrorDelegate != null))
             {
-                this.m_onerrorDelegate(a);
+                this.m_onerrorDelegate(eventObj);
             }
         }
         
-        public void onabort(IHTMLEventObj a)
+        public void onabort(IHTMLEventObj eventObj)
         {
             if ((this.m_onabortDelegate != null))
             {
-                this.m_onabortDelegate(a);
+                this.m_onabortDelegate(eventObj);
             }
         }
         

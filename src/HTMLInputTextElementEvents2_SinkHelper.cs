@@ -12,27 +12,27 @@ namespace MSHTML {
         /// passed on without a null check. Any exception the handler throws leaves this method, and
         /// COM interop turns it into a failure HRESULT for the caller.
         /// </summary>
-        public bool onhelp(MSHTML.IHTMLEventObj a) {
+        public bool onhelp(MSHTML.IHTMLEventObj eventObj) {
             if (m_onhelpDelegate != null) {
-                return m_onhelpDelegate(a);
+                return m_onhelpDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool onclick(MSHTML.IHTMLEventObj a) {
+        public bool onclick(MSHTML.IHTMLEventObj eventObj) {
             if (m_onclickDelegate != null) {
-                return m_onclickDelegate(a);
+                return m_onclickDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool ondblclick(MSHTML.IHTMLEventObj a) {
+        public bool ondblclick(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondblclickDelegate != null) {
-                return m_ondblclickDelegate(a);
+                return m_ondblclickDelegate(eventObj);
             }
             else {
                 return false;
@@ -44,9 +44,9 @@ namespace MSHTML {
         /// return nothing. Each method's name and return type follow the event it receives, so
         /// renaming a method or changing its return type breaks the match with the event source.
         /// </summary>
-        public bool onkeypress(MSHTML.IHTMLEventObj a) {
+        public bool onkeypress(MSHTML.IHTMLEventObj eventObj) {
             if (m_onkeypressDelegate != null) {
-                return m_onkeypressDelegate(a);
+                return m_onkeypressDelegate(eventObj);
             }
             else {
                 return false;
@@ -58,67 +58,67 @@ namespace MSHTML {
         /// nothing is reported back, so when no handler is attached the event is dropped without a
         /// trace.
         /// </summary>
-        public void onkeydown(MSHTML.IHTMLEventObj a) {
+        public void onkeydown(MSHTML.IHTMLEventObj eventObj) {
             if (m_onkeydownDelegate != null) {
-                m_onkeydownDelegate(a);
+                m_onkeydownDelegate(eventObj);
                 return;
             }
         }
     
-        public void onkeyup(MSHTML.IHTMLEventObj a) {
+        public void onkeyup(MSHTML.IHTMLEventObj eventObj) {
             if (m_onkeyupDelegate != null) {
-                m_onkeyupDelegate(a);
+                m_onkeyupDelegate(eventObj);
                 return;
             }
         }
     
-        public void onmouseout(MSHTML.IHTMLEventObj a) {
+        public void onmouseout(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmouseoutDelegate != null) {
-                m_onmouseoutDelegate(a);
+                m_onmouseoutDelegate(eventObj);
                 return;
             }
         }
     
-        public void onmouseover(MSHTML.IHTMLEventObj a) {
+        public void onmouseover(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmouseoverDelegate != null) {
-                m_onmouseoverDelegate(a);
+                m_onmouseoverDelegate(eventObj);
                 return;
             }
         }
     
-        public void onmousemove(MSHTML.IHTMLEventObj a) {
+        public void onmousemove(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmousemoveDelegate != null) {
-                m_onmousemoveDelegate(a);
+                m_onmousemoveDelegate(eventObj);
                 return;
             }
         }
     
-        public void onmousedown(MSHTML.IHTMLEventObj a) {
+        public void onmousedown(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmousedownDelegate != null) {
-                m_onmousedownDelegate(a);
+                m_onmousedownDelegate(eventObj);
                 return;
             }
         }
     
-        public void onmouseup(MSHTML.IHTMLEventObj a) {
+        public void onmouseup(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmouseupDelegate != null) {
-                m_onmouseupDelegate(a);
+                m_onmouseupDelegate(eventObj);
                 return;
             }
         }
     
-        public bool onselectstart(MSHTML.IHTMLEventObj a) {
+        public bool onselectstart(MSHTML.IHTMLEventObj eventObj) {
             if (m_onselectstartDelegate != null) {
-                return m_onselectstartDelegate(a);
+                return m_onselectstartDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void onfilterchange(MSHTML.IHTMLEventObj a) {
+        public void onfilterchange(MSHTML.IHTMLEventObj eventObj) {
             if (m_onfilterchangeDelegate != null) {
-                m_onfilterchangeDelegate(a);
+                m_onfilterchangeDelegate(eventObj);
                 return;
             }
         }
@@ -127,9 +127,9 @@ namespace MSHTML {
         /// Of the drag events, dragstart, drag, dragenter, dragover and drop return a bool. Dragend
         /// and dragleave return nothing, so those two can only be observed, never answered.
         /// </summary>
-        public bool ondragstart(MSHTML.IHTMLEventObj a) {
+        public bool ondragstart(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondragstartDelegate != null) {
-                return m_ondragstartDelegate(a);
+                return m_ondragstartDelegate(eventObj);
             }
             else {
                 return false;
@@ -141,154 +141,154 @@ namespace MSHTML {
         /// rowenter, datasetchanged, dataavailable, datasetcomplete, rowsdelete, rowsinserted and
         /// cellchange return nothing.
         /// </summary>
-        public bool onbeforeupdate(MSHTML.IHTMLEventObj a) {
+        public bool onbeforeupdate(MSHTML.IHTMLEventObj eventObj) {
             if (m_onbeforeupdateDelegate != null) {
-                return m_onbeforeupdateDelegate(a);
+                return m_onbeforeupdateDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void onafterupdate(MSHTML.IHTMLEventObj a) {
+        public void onafterupdate(MSHTML.IHTMLEventObj eventObj) {
             if (m_onafterupdateDelegate != null) {
-                m_onafterupdateDelegate(a);
+                m_onafterupdateDelegate(eventObj);
                 return;
             }
         }
     
-        public bool onerrorupdate(MSHTML.IHTMLEventObj a) {
+        public bool onerrorupdate(MSHTML.IHTMLEventObj eventObj) {
             if (m_onerrorupdateDelegate != null) {
-                return m_onerrorupdateDelegate(a);
+                return m_onerrorupdateDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool onrowexit(MSHTML.IHTMLEventObj a) {
+        public bool onrowexit(MSHTML.IHTMLEventObj eventObj) {
             if (m_onrowexitDelegate != null) {
-                return m_onrowexitDelegate(a);
+                return m_onrowexitDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void onrowenter(MSHTML.IHTMLEventObj a) {
+        public void onrowenter(MSHTML.IHTMLEventObj eventObj) {
             if (m_onrowenterDelegate != null) {
-                m_onrowenterDelegate(a);
+                m_onrowenterDelegate(eventObj);
                 return;
             }
         }
     
-        public void ondatasetchanged(MSHTML.IHTMLEventObj a) {
+        public void ondatasetchanged(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondatasetchangedDelegate != null) {
-                m_ondatasetchangedDelegate(a);
+                m_ondatasetchangedDelegate(eventObj);
                 return;
             }
         }
     
-        public void ondataavailable(MSHTML.IHTMLEventObj a) {
+        public void ondataavailable(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondataavailableDelegate != null) {
-                m_ondataavailableDelegate(a);
+                m_ondataavailableDelegate(eventObj);
                 return;
             }
         }
     
-        public void ondatasetcomplete(MSHTML.IHTMLEventObj a) {
+        public void ondatasetcomplete(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondatasetcompleteDelegate != null) {
-                m_ondatasetcompleteDelegate(a);
+                m_ondatasetcompleteDelegate(eventObj);
                 return;
             }
         }
     
-        public void onlosecapture(MSHTML.IHTMLEventObj a) {
+        public void onlosecapture(MSHTML.IHTMLEventObj eventObj) {
             if (m_onlosecaptureDelegate != null) {
-                m_onlosecaptureDelegate(a);
+                m_onlosecaptureDelegate(eventObj);
                 return;
             }
         }
     
-        public void onpropertychange(MSHTML.IHTMLEventObj a) {
+        public void onpropertychange(MSHTML.IHTMLEventObj eventObj) {
             if (m_onpropertychangeDelegate != null) {
-                m_onpropertychangeDelegate(a);
+                m_onpropertychangeDelegate(eventObj);
                 return;
             }
         }
     
-        public void onscroll(MSHTML.IHTMLEventObj a) {
+        public void onscroll(MSHTML.IHTMLEventObj eventObj) {
             if (m_onscrollDelegate != null) {
-                m_onscrollDelegate(a);
+                m_onscrollDelegate(eventObj);
                 return;
             }
         }
     
-        public void onfocus(MSHTML.IHTMLEventObj a) {
+        public void onfocus(MSHTML.IHTMLEventObj eventObj) {
             if (m_onfocusDelegate != null) {
-                m_onfocusDelegate(a);
+                m_onfocusDelegate(eventObj);
                 return;
             }
         }
     
-        public void onblur(MSHTML.IHTMLEventObj a) {
+        public void onblur(MSHTML.IHTMLEventObj eventObj) {
             if (m_onblurDelegate != null) {
-                m_onblurDelegate(a);
+                m_onblurDelegate(eventObj);
                 return;
             }
         }
     
-        public void onresize(MSHTML.IHTMLEventObj a) {
+        public void onresize(MSHTML.IHTMLEventObj eventObj) {
             if (m_onresizeDelegate != null) {
-                m_onresizeDelegate(a);
+                m_onresizeDelegate(eventObj);
                 return;
             }
         }
     
-        public bool ondrag(MSHTML.IHTMLEventObj a) {
+        public bool ondrag(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondragDelegate != null) {
-                return m_ondragDelegate(a);
+                return m_ondragDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void ondragend(MSHTML.IHTMLEventObj a) {
+        public void ondragend(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondragendDelegate != null) {
-                m_ondragendDelegate(a);
+                m_ondragendDelegate(eventObj);
                 return;
             }
         }
     
-        public bool ondragenter(MSHTML.IHTMLEventObj a) {
+        public bool ondragenter(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondragenterDelegate != null) {
-                return m_ondragenterDelegate(a);
+                return m_ondragenterDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool ondragover(MSHTML.IHTMLEventObj a) {
+        public bool ondragover(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondragoverDelegate != null) {
-                return m_ondragoverDelegate(a);
+                return m_ondragoverDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void ondragleave(MSHTML.IHTMLEventObj a) {
+        public void ondragleave(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondragleaveDelegate != null) {
-                m_ondragleaveDelegate(a);
+                m_ondragleaveDelegate(eventObj);
                 return;
             }
         }
     
-        public bool ondrop(MSHTML.IHTMLEventObj a) {
+        public bool ondrop(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondropDelegate != null) {
-                return m_ondropDelegate(a);
+                return m_ondropDelegate(eventObj);
             }
             else {
                 return false;
@@ -300,135 +300,135 @@ namespace MSHTML {
         /// copy and paste. Each one has its own handler and returns false on its own when
         /// unhandled, so a handler on one member of a pair does not answer for the other.
         /// </summary>
-        public bool onbeforecut(MSHTML.IHTMLEventObj a) {
+        public bool onbeforecut(MSHTML.IHTMLEventObj eventObj) {
             if (m_onbeforecutDelegate != null) {
-                return m_onbeforecutDelegate(a);
+                return m_onbeforecutDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool oncut(MSHTML.IHTMLEventObj a) {
+        public bool oncut(MSHTML.IHTMLEventObj eventObj) {
             if (m_oncutDelegate != null) {
-                return m_oncutDelegate(a);
+                return m_oncutDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool onbeforecopy(MSHTML.IHTMLEventObj a) {
+        public bool onbeforecopy(MSHTML.IHTMLEventObj eventObj) {
             if (m_onbeforecopyDelegate != null) {
-                return m_onbeforecopyDelegate(a);
+                return m_onbeforecopyDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool oncopy(MSHTML.IHTMLEventObj a) {
+        public bool oncopy(MSHTML.IHTMLEventObj eventObj) {
             if (m_oncopyDelegate != null) {
-                return m_oncopyDelegate(a);
+                return m_oncopyDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool onbeforepaste(MSHTML.IHTMLEventObj a) {
+        public bool onbeforepaste(MSHTML.IHTMLEventObj eventObj) {
             if (m_onbeforepasteDelegate != null) {
-                return m_onbeforepasteDelegate(a);
+                return m_onbeforepasteDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool onpaste(MSHTML.IHTMLEventObj a) {
+        public bool onpaste(MSHTML.IHTMLEventObj eventObj) {
             if (m_onpasteDelegate != null) {
-                return m_onpasteDelegate(a);
+                return m_onpasteDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool oncontextmenu(MSHTML.IHTMLEventObj a) {
+        public bool oncontextmenu(MSHTML.IHTMLEventObj eventObj) {
             if (m_oncontextmenuDelegate != null) {
-                return m_oncontextmenuDelegate(a);
+                return m_oncontextmenuDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void onrowsdelete(MSHTML.IHTMLEventObj a) {
+        public void onrowsdelete(MSHTML.IHTMLEventObj eventObj) {
             if (m_onrowsdeleteDelegate != null) {
-                m_onrowsdeleteDelegate(a);
+                m_onrowsdeleteDelegate(eventObj);
                 return;
             }
         }
     
-        public void onrowsinserted(MSHTML.IHTMLEventObj a) {
+        public void onrowsinserted(MSHTML.IHTMLEventObj eventObj) {
             if (m_onrowsinsertedDelegate != null) {
-                m_onrowsinsertedDelegate(a);
+                m_onrowsinsertedDelegate(eventObj);
                 return;
             }
         }
     
-        public void oncellchange(MSHTML.IHTMLEventObj a) {
+        public void oncellchange(MSHTML.IHTMLEventObj eventObj) {
             if (m_oncellchangeDelegate != null) {
-                m_oncellchangeDelegate(a);
+                m_oncellchangeDelegate(eventObj);
                 return;
             }
         }
     
-        public void onreadystatechange(MSHTML.IHTMLEventObj a) {
+        public void onreadystatechange(MSHTML.IHTMLEventObj eventObj) {
             if (m_onreadystatechangeDelegate != null) {
-                m_onreadystatechangeDelegate(a);
+                m_onreadystatechangeDelegate(eventObj);
                 return;
             }
         }
     
-        public void onlayoutcomplete(MSHTML.IHTMLEventObj a) {
+        public void onlayoutcomplete(MSHTML.IHTMLEventObj eventObj) {
             if (m_onlayoutcompleteDelegate != null) {
-                m_onlayoutcompleteDelegate(a);
+                m_onlayoutcompleteDelegate(eventObj);
                 return;
             }
         }
     
-        public void onpage(MSHTML.IHTMLEventObj a) {
+        public void onpage(MSHTML.IHTMLEventObj eventObj) {
             if (m_onpageDelegate != null) {
-                m_onpageDelegate(a);
+                m_onpageDelegate(eventObj);
                 return;
             }
         }
     
-        public void onmouseenter(MSHTML.IHTMLEventObj a) {
+        public void onmouseenter(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmouseenterDelegate != null) {
-                m_onmouseenterDelegate(a);
+                m_onmouseenterDelegate(eventObj);
                 return;
             }
         }
     
-        public void onmouseleave(MSHTML.IHTMLEventObj a) {
+        public void onmouseleave(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmouseleaveDelegate != null) {
-                m_onmouseleaveDelegate(a);
+                m_onmouseleaveDelegate(eventObj);
                 return;
             }
         }
     
-        public void onactivate(MSHTML.IHTMLEventObj a) {
+        public void onactivate(MSHTML.IHTMLEventObj eventObj) {
             if (m_onactivateDelegate != null) {
-                m_onactivateDelegate(a);
+                m_onactivateDelegate(eventObj);
                 return;
             }
         }
     
-        public void ondeactivate(MSHTML.IHTMLEventObj a) {
+        public void ondeactivate(MSHTML.IHTMLEventObj eventObj) {
             if (m_ondeactivateDelegate != null) {
-                m_ondeactivateDelegate(a);
+                m_ondeactivateDelegate(eventObj);
                 return;
             }
         }
@@ -437,48 +437,48 @@ namespace MSHTML {
         /// For focus changes, only the two before-events return a bool. Activate, deactivate,
         /// focusin, focusout, focus and blur return nothing.
         /// </summary>
-        public bool onbeforedeactivate(MSHTML.IHTMLEventObj a) {
+        public bool onbeforedeactivate(MSHTML.IHTMLEventObj eventObj) {
             if (m_onbeforedeactivateDelegate != null) {
-                return m_onbeforedeactivateDelegate(a);
+                return m_onbeforedeactivateDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public bool onbeforeactivate(MSHTML.IHTMLEventObj a) {
+        public bool onbeforeactivate(MSHTML.IHTMLEventObj eventObj) {
             if (m_onbeforeactivateDelegate != null) {
-                return m_onbeforeactivateDelegate(a);
+                return m_onbeforeactivateDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void onfocusin(MSHTML.IHTMLEventObj a) {
+        public void onfocusin(MSHTML.IHTMLEventObj eventObj) {
             if (m_onfocusinDelegate != null) {
-                m_onfocusinDelegate(a);
+                m_onfocusinDelegate(eventObj);
                 return;
             }
         }
     
-        public void onfocusout(MSHTML.IHTMLEventObj a) {
+        public void onfocusout(MSHTML.IHTMLEventObj eventObj) {
             if (m_onfocusoutDelegate != null) {
-                m_onfocusoutDelegate(a);
+                m_onfocusoutDelegate(eventObj);
                 return;
             }
         }
     
-        public void onmove(MSHTML.IHTMLEventObj a) {
+        public void onmove(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmoveDelegate != null) {
-                m_onmoveDelegate(a);
+                m_onmoveDelegate(eventObj);
                 return;
             }
         }
     
-        public bool oncontrolselect(MSHTML.IHTMLEventObj a) {
+        public bool oncontrolselect(MSHTML.IHTMLEventObj eventObj) {
             if (m_oncontrolselectDelegate != null) {
-                return m_oncontrolselectDelegate(a);
+                return m_oncontrolselectDelegate(eventObj);
             }
             else {
                 return false;
@@ -489,41 +489,41 @@ namespace MSHTML {
         /// Movestart and resizestart return a bool. The matching end events, and plain move and
         /// resize, return nothing.
         /// </summary>
-        public bool onmovestart(MSHTML.IHTMLEventObj a) {
+        public bool onmovestart(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmovestartDelegate != null) {
-                return m_onmovestartDelegate(a);
+                return m_onmovestartDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void onmoveend(MSHTML.IHTMLEventObj a) {
+        public void onmoveend(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmoveendDelegate != null) {
-                m_onmoveendDelegate(a);
+                m_onmoveendDelegate(eventObj);
                 return;
             }
         }
     
-        public bool onresizestart(MSHTML.IHTMLEventObj a) {
+        public bool onresizestart(MSHTML.IHTMLEventObj eventObj) {
             if (m_onresizestartDelegate != null) {
-                return m_onresizestartDelegate(a);
+                return m_onresizestartDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void onresizeend(MSHTML.IHTMLEventObj a) {
+        public void onresizeend(MSHTML.IHTMLEventObj eventObj) {
             if (m_onresizeendDelegate != null) {
-                m_onresizeendDelegate(a);
+                m_onresizeendDelegate(eventObj);
                 return;
             }
         }
     
-        public bool onmousewheel(MSHTML.IHTMLEventObj a) {
+        public bool onmousewheel(MSHTML.IHTMLEventObj eventObj) {
             if (m_onmousewheelDelegate != null) {
-                return m_onmousewheelDelegate(a);
+                return m_onmousewheelDelegate(eventObj);
             }
             else {
                 return false;
@@ -534,39 +534,39 @@ namespace MSHTML {
         /// Change returns a bool, but select below does not, even though selectstart further up
         /// does.
         /// </summary>
-        public bool onchange(MSHTML.IHTMLEventObj a) {
+        public bool onchange(MSHTML.IHTMLEventObj eventObj) {
             if (m_onchangeDelegate != null) {
-                return m_onchangeDelegate(a);
+                return m_onchangeDelegate(eventObj);
             }
             else {
                 return false;
             }
         }
     
-        public void onselect(MSHTML.IHTMLEventObj a) {
+        public void onselect(MSHTML.IHTMLEventObj eventObj) {
             if (m_onselectDelegate != null) {
-                m_onselectDelegate(a);
+                m_onselectDelegate(eventObj);
                 return;
             }
         }
     
-        public void onload(MSHTML.IHTMLEventObj a) {
+        public void onload(MSHTML.IHTMLEventObj eventObj) {
             if (m_onloadDelegate != null) {
-                m_onloadDelegate(a);
+                m_onloadDelegate(eventObj);
                 return;
             }
         }
     
-        public void onerror(MSHTML.IHTMLEventObj a) {
+        public void onerror(MSHTML.IHTMLEventObj eventObj) {
             if (m_onerrorDelegate != null) {
-                m_onerrorDelegate(a);
+                m_onerrorDelegate(eventObj);
                 return;
             }
         }
     
-        public void onabort(MSHTML.IHTMLEventObj a) {
+        public void onabort(MSHTML.IHTMLEventObj eventObj) {
             if (m_onabortDelegate != null) {
-                m_onabortDelegate(a);
+                m_onabortDelegate(eventObj);
                 return;
             }
         }

@@ -13,33 +13,33 @@ namespace MSHTML {
         /// false, so an event that can be cancelled reports false rather than being left
         /// unanswered.
         /// </summary>
-        public bool onhelp(IHTMLEventObj a) {
+        public bool onhelp(IHTMLEventObj eventObj) {
             // The field is read twice, once in the test and once in the call, with no local copy
             // in between. If another thread clears the delegate between those two reads, the call
             // could hit a null reference.
             if ((m_onhelpDelegate != null)) {
-                return m_onhelpDelegate(a);
+                return m_onhelpDelegate(eventObj);
             }
             return false;
         }
         
-        public bool onclick(IHTMLEventObj a) {
+        public bool onclick(IHTMLEventObj eventObj) {
             if ((m_onclickDelegate != null)) {
-                return m_onclickDelegate(a);
+                return m_onclickDelegate(eventObj);
             }
             return false;
         }
         
-        public bool ondblclick(IHTMLEventObj a) {
+        public bool ondblclick(IHTMLEventObj eventObj) {
             if ((m_ondblclickDelegate != null)) {
-                return m_ondblclickDelegate(a);
+                return m_ondblclickDelegate(eventObj);
             }
             return false;
         }
         
-        public bool onkeypress(IHTMLEventObj a) {
+        public bool onkeypress(IHTMLEventObj eventObj) {
             if ((m_onkeypressDelegate != null)) {
-                return m_onkeypressDelegate(a);
+                return m_onkeypressDelegate(eventObj);
             }
             return false;
         }
@@ -48,45 +48,45 @@ namespace MSHTML {
         /// Void handlers have no answer to give, so an unset delegate just means the notification
         /// is dropped. Nothing is reported back for these events.
         /// </summary>
-        public void onkeydown(IHTMLEventObj a) {
+        public void onkeydown(IHTMLEventObj eventObj) {
             if ((m_onkeydownDelegate != null)) {
-                m_onkeydownDelegate(a);
+                m_onkeydownDelegate(eventObj);
             }
         }
         
-        public void onkeyup(IHTMLEventObj a) {
+        public void onkeyup(IHTMLEventObj eventObj) {
             if ((m_onkeyupDelegate != null)) {
-                m_onkeyupDelegate(a);
+                m_onkeyupDelegate(eventObj);
             }
         }
         
-        public void onmouseout(IHTMLEventObj a) {
+        public void onmouseout(IHTMLEventObj eventObj) {
             if ((m_onmouseoutDelegate != null)) {
-                m_onmouseoutDelegate(a);
+                m_onmouseoutDelegate(eventObj);
             }
         }
         
-        public void onmouseover(IHTMLEventObj a) {
+        public void onmouseover(IHTMLEventObj eventObj) {
             if ((m_onmouseoverDelegate != null)) {
-                m_onmouseoverDelegate(a);
+                m_onmouseoverDelegate(eventObj);
             }
         }
         
-        public void onmousemove(IHTMLEventObj a) {
+        public void onmousemove(IHTMLEventObj eventObj) {
             if ((m_onmousemoveDelegate != null)) {
-                m_onmousemoveDelegate(a);
+                m_onmousemoveDelegate(eventObj);
             }
         }
         
-        public void onmousedown(IHTMLEventObj a) {
+        public void onmousedown(IHTMLEventObj eventObj) {
             if ((m_onmousedownDelegate != null)) {
-                m_onmousedownDelegate(a);
+                m_onmousedownDelegate(eventObj);
             }
         }
         
-        public void onmouseup(IHTMLEventObj a) {
+        public void onmouseup(IHTMLEventObj eventObj) {
             if ((m_onmouseupDelegate != null)) {
-                m_onmouseupDelegate(a);
+                m_onmouseupDelegate(eventObj);
             }
         }
         
@@ -96,22 +96,22 @@ namespace MSHTML {
         /// the host's handler allowed or cancelled the default action. If any of these were changed
         /// to void, the handler would lose that control.
         /// </summary>
-        public bool onselectstart(IHTMLEventObj a) {
+        public bool onselectstart(IHTMLEventObj eventObj) {
             if ((m_onselectstartDelegate != null)) {
-                return m_onselectstartDelegate(a);
+                return m_onselectstartDelegate(eventObj);
             }
             return false;
         }
         
-        public void onfilterchange(IHTMLEventObj a) {
+        public void onfilterchange(IHTMLEventObj eventObj) {
             if ((m_onfilterchangeDelegate != null)) {
-                m_onfilterchangeDelegate(a);
+                m_onfilterchangeDelegate(eventObj);
             }
         }
         
-        public bool ondragstart(IHTMLEventObj a) {
+        public bool ondragstart(IHTMLEventObj eventObj) {
             if ((m_ondragstartDelegate != null)) {
-                return m_ondragstartDelegate(a);
+                return m_ondragstartDelegate(eventObj);
             }
             return false;
         }
@@ -121,90 +121,90 @@ namespace MSHTML {
         /// engine's full event set for the element. A link may never raise them, but each method
         /// must stay so the class keeps implementing HTMLLinkElementEvents2.
         /// </summary>
-        public bool onbeforeupdate(IHTMLEventObj a) {
+        public bool onbeforeupdate(IHTMLEventObj eventObj) {
             if ((m_onbeforeupdateDelegate != null)) {
-                return m_onbeforeupdateDelegate(a);
+                return m_onbeforeupdateDelegate(eventObj);
             }
             return false;
         }
         
-        public void onafterupdate(IHTMLEventObj a) {
+        public void onafterupdate(IHTMLEventObj eventObj) {
             if ((m_onafterupdateDelegate != null)) {
-                m_onafterupdateDelegate(a);
+                m_onafterupdateDelegate(eventObj);
             }
         }
         
-        public bool onerrorupdate(IHTMLEventObj a) {
+        public bool onerrorupdate(IHTMLEventObj eventObj) {
             if ((m_onerrorupdateDelegate != null)) {
-                return m_onerrorupdateDelegate(a);
+                return m_onerrorupdateDelegate(eventObj);
             }
             return false;
         }
         
-        public bool onrowexit(IHTMLEventObj a) {
+        public bool onrowexit(IHTMLEventObj eventObj) {
             if ((m_onrowexitDelegate != null)) {
-                return m_onrowexitDelegate(a);
+                return m_onrowexitDelegate(eventObj);
             }
             return false;
         }
         
-        public void onrowenter(IHTMLEventObj a) {
+        public void onrowenter(IHTMLEventObj eventObj) {
             if ((m_onrowenterDelegate != null)) {
-                m_onrowenterDelegate(a);
+                m_onrowenterDelegate(eventObj);
             }
         }
         
-        public void ondatasetchanged(IHTMLEventObj a) {
+        public void ondatasetchanged(IHTMLEventObj eventObj) {
             if ((m_ondatasetchangedDelegate != null)) {
-                m_ondatasetchangedDelegate(a);
+                m_ondatasetchangedDelegate(eventObj);
             }
         }
         
-        public void ondataavailable(IHTMLEventObj a) {
+        public void ondataavailable(IHTMLEventObj eventObj) {
             if ((m_ondataavailableDelegate != null)) {
-                m_ondataavailableDelegate(a);
+                m_ondataavailableDelegate(eventObj);
             }
         }
         
-        public void ondatasetcomplete(IHTMLEventObj a) {
+        public void ondatasetcomplete(IHTMLEventObj eventObj) {
             if ((m_ondatasetcompleteDelegate != null)) {
-                m_ondatasetcompleteDelegate(a);
+                m_ondatasetcompleteDelegate(eventObj);
             }
         }
         
-        public void onlosecapture(IHTMLEventObj a) {
+        public void onlosecapture(IHTMLEventObj eventObj) {
             if ((m_onlosecaptureDelegate != null)) {
-                m_onlosecaptureDelegate(a);
+                m_onlosecaptureDelegate(eventObj);
             }
         }
         
-        public void onpropertychange(IHTMLEventObj a) {
+        public void onpropertychange(IHTMLEventObj eventObj) {
             if ((m_onpropertychangeDelegate != null)) {
-                m_onpropertychangeDelegate(a);
+                m_onpropertychangeDelegate(eventObj);
             }
         }
         
-        public void onscroll(IHTMLEventObj a) {
+        public void onscroll(IHTMLEventObj eventObj) {
             if ((m_onscrollDelegate != null)) {
-                m_onscrollDelegate(a);
+                m_onscrollDelegate(eventObj);
             }
         }
         
-        public void onfocus(IHTMLEventObj a) {
+        public void onfocus(IHTMLEventObj eventObj) {
             if ((m_onfocusDelegate != null)) {
-                m_onfocusDelegate(a);
+                m_onfocusDelegate(eventObj);
             }
         }
         
-        public void onblur(IHTMLEventObj a) {
+        public void onblur(IHTMLEventObj eventObj) {
             if ((m_onblurDelegate != null)) {
-                m_onblurDelegate(a);
+                m_onblurDelegate(eventObj);
             }
         }
         
-        public void onresize(IHTMLEventObj a) {
+        public void onresize(IHTMLEventObj eventObj) {
             if ((m_onresizeDelegate != null)) {
-                m_onresizeDelegate(a);
+                m_onresizeDelegate(eventObj);
             }
         }
         
@@ -213,42 +213,42 @@ namespace MSHTML {
         /// result, while ondragend and ondragleave do not. Keep each signature exactly as the
         /// interface declares it, because the sink is called through that interface.
         /// </summary>
-        public bool ondrag(IHTMLEventObj a) {
+        public bool ondrag(IHTMLEventObj eventObj) {
             if ((m_ondragDelegate != null)) {
-                return m_ondragDelegate(a);
+                return m_ondragDelegate(eventObj);
             }
             return false;
         }
         
-        public void ondragend(IHTMLEventObj a) {
+        public void ondragend(IHTMLEventObj eventObj) {
             if ((m_ondragendDelegate != null)) {
-                m_ondragendDelegate(a);
+                m_ondragendDelegate(eventObj);
             }
         }
         
-        public bool ondragenter(IHTMLEventObj a) {
+        public bool ondragenter(IHTMLEventObj eventObj) {
             if ((m_ondragenterDelegate != null)) {
-                return m_ondragenterDelegate(a);
+                return m_ondragenterDelegate(eventObj);
             }
             return false;
         }
         
-        public bool ondragover(IHTMLEventObj a) {
+        public bool ondragover(IHTMLEventObj eventObj) {
             if ((m_ondragoverDelegate != null)) {
-                return m_ondragoverDelegate(a);
+                return m_ondragoverDelegate(eventObj);
             }
             return false;
         }
         
-        public void ondragleave(IHTMLEventObj a) {
+        public void ondragleave(IHTMLEventObj eventObj) {
             if ((m_ondragleaveDelegate != null)) {
-                m_ondragleaveDelegate(a);
+                m_ondragleaveDelegate(eventObj);
             }
         }
         
-        public bool ondrop(IHTMLEventObj a) {
+        public bool ondrop(IHTMLEventObj eventObj) {
             if ((m_ondropDelegate != null)) {
-                return m_ondropDelegate(a);
+                return m_ondropDelegate(eventObj);
             }
             return false;
         }
@@ -258,112 +258,112 @@ namespace MSHTML {
         /// paste, and all six report the handler's answer. When no handler is attached, each pair
         /// reports false at both steps.
         /// </summary>
-        public bool onbeforecut(IHTMLEventObj a) {
+        public bool onbeforecut(IHTMLEventObj eventObj) {
             if ((m_onbeforecutDelegate != null)) {
-                return m_onbeforecutDelegate(a);
+                return m_onbeforecutDelegate(eventObj);
             }
             return false;
         }
         
-        public bool oncut(IHTMLEventObj a) {
+        public bool oncut(IHTMLEventObj eventObj) {
             if ((m_oncutDelegate != null)) {
-                return m_oncutDelegate(a);
+                return m_oncutDelegate(eventObj);
             }
             return false;
         }
         
-        public bool onbeforecopy(IHTMLEventObj a) {
+        public bool onbeforecopy(IHTMLEventObj eventObj) {
             if ((m_onbeforecopyDelegate != null)) {
-                return m_onbeforecopyDelegate(a);
+                return m_onbeforecopyDelegate(eventObj);
             }
             return false;
         }
         
-        public bool oncopy(IHTMLEventObj a) {
+        public bool oncopy(IHTMLEventObj eventObj) {
             if ((m_oncopyDelegate != null)) {
-                return m_oncopyDelegate(a);
+                return m_oncopyDelegate(eventObj);
             }
             return false;
         }
         
-        public bool onbeforepaste(IHTMLEventObj a) {
+        public bool onbeforepaste(IHTMLEventObj eventObj) {
             if ((m_onbeforepasteDelegate != null)) {
-                return m_onbeforepasteDelegate(a);
+                return m_onbeforepasteDelegate(eventObj);
             }
             return false;
         }
         
-        public bool onpaste(IHTMLEventObj a) {
+        public bool onpaste(IHTMLEventObj eventObj) {
             if ((m_onpasteDelegate != null)) {
-                return m_onpasteDelegate(a);
+                return m_onpasteDelegate(eventObj);
             }
             return false;
         }
         
-        public bool oncontextmenu(IHTMLEventObj a) {
+        public bool oncontextmenu(IHTMLEventObj eventObj) {
             if ((m_oncontextmenuDelegate != null)) {
-                return m_oncontextmenuDelegate(a);
+                return m_oncontextmenuDelegate(eventObj);
             }
             return false;
         }
         
-        public void onrowsdelete(IHTMLEventObj a) {
+        public void onrowsdelete(IHTMLEventObj eventObj) {
             if ((m_onrowsdeleteDelegate != null)) {
-                m_onrowsdeleteDelegate(a);
+                m_onrowsdeleteDelegate(eventObj);
             }
         }
         
-        public void onrowsinserted(IHTMLEventObj a) {
+        public void onrowsinserted(IHTMLEventObj eventObj) {
             if ((m_onrowsinsertedDelegate != null)) {
-                m_onrowsinsertedDelegate(a);
+                m_onrowsinsertedDelegate(eventObj);
             }
         }
         
-        public void oncellchange(IHTMLEventObj a) {
+        public void oncellchange(IHTMLEventObj eventObj) {
             if ((m_oncellchangeDelegate != null)) {
-                m_oncellchangeDelegate(a);
+                m_oncellchangeDelegate(eventObj);
             }
         }
         
-        public void onreadystatechange(IHTMLEventObj a) {
+        public void onreadystatechange(IHTMLEventObj eventObj) {
             if ((m_onreadystatechangeDelegate != null)) {
-                m_onreadystatechangeDelegate(a);
+                m_onreadystatechangeDelegate(eventObj);
             }
         }
         
-        public void onlayoutcomplete(IHTMLEventObj a) {
+        public void onlayoutcomplete(IHTMLEventObj eventObj) {
             if ((m_onlayoutcompleteDelegate != null)) {
-                m_onlayoutcompleteDelegate(a);
+                m_onlayoutcompleteDelegate(eventObj);
             }
         }
         
-        public void onpage(IHTMLEventObj a) {
+        public void onpage(IHTMLEventObj eventObj) {
             if ((m_onpageDelegate != null)) {
-                m_onpageDelegate(a);
+                m_onpageDelegate(eventObj);
             }
         }
         
-        public void onmouseenter(IHTMLEventObj a) {
+        public void onmouseenter(IHTMLEventObj eventObj) {
             if ((m_onmouseenterDelegate != null)) {
-                m_onmouseenterDelegate(a);
+                m_onmouseenterDelegate(eventObj);
             }
         }
         
-        public void onmouseleave(IHTMLEventObj a) {
+        public void onmouseleave(IHTMLEventObj eventObj) {
             if ((m_onmouseleaveDelegate != null)) {
-                m_onmouseleaveDelegate(a);
+                m_onmouseleaveDelegate(eventObj);
             }
         }
         
-        public void onactivate(IHTMLEventObj a) {
+        public void onactivate(IHTMLEventObj eventObj) {
             if ((m_onactivateDelegate != null)) {
-                m_onactivateDelegate(a);
+                m_onactivateDelegate(eventObj);
             }
         }
         
-        public void ondeactivate(IHTMLEventObj a) {
+        public void ondeactivate(IHTMLEventObj eventObj) {
             if ((m_ondeactivateDelegate != null)) {
-                m_ondeactivateDelegate(a);
+                m_ondeactivateDelegate(eventObj);
             }
         }
         
@@ -372,41 +372,41 @@ namespace MSHTML {
         /// ondeactivate do not. Only the "before" step of this pair passes an answer back to the
         /// engine.
         /// </summary>
-        public bool onbeforedeactivate(IHTMLEventObj a) {
+        public bool onbeforedeactivate(IHTMLEventObj eventObj) {
             if ((m_onbeforedeactivateDelegate != null)) {
-                return m_onbeforedeactivateDelegate(a);
+                return m_onbeforedeactivateDelegate(eventObj);
             }
             return false;
         }
         
-        public bool onbeforeactivate(IHTMLEventObj a) {
+        public bool onbeforeactivate(IHTMLEventObj eventObj) {
             if ((m_onbeforeactivateDelegate != null)) {
-                return m_onbeforeactivateDelegate(a);
+                return m_onbeforeactivateDelegate(eventObj);
             }
             return false;
         }
         
-        public void onfocusin(IHTMLEventObj a) {
+        public void onfocusin(IHTMLEventObj eventObj) {
             if ((m_onfocusinDelegate != null)) {
-                m_onfocusinDelegate(a);
+                m_onfocusinDelegate(eventObj);
             }
         }
         
-        public void onfocusout(IHTMLEventObj a) {
+        public void onfocusout(IHTMLEventObj eventObj) {
             if ((m_onfocusoutDelegate != null)) {
-                m_onfocusoutDelegate(a);
+                m_onfocusoutDelegate(eventObj);
             }
         }
         
-        public void onmove(IHTMLEventObj a) {
+        public void onmove(IHTMLEventObj eventObj) {
             if ((m_onmoveDelegate != null)) {
-                m_onmoveDelegate(a);
+                m_onmoveDelegate(eventObj);
             }
         }
         
-        public bool oncontrolselect(IHTMLEventObj a) {
+        public bool oncontrolselect(IHTMLEventObj eventObj) {
             if ((m_oncontrolselectDelegate != null)) {
-                return m_oncontrolselectDelegate(a);
+                return m_oncontrolselectDelegate(eventObj);
             }
             return false;
         }
@@ -415,48 +415,48 @@ namespace MSHTML {
         /// The move and resize sequences follow the same pattern. Only the start step returns a
         /// result, and the end step and the plain move or resize step are void.
         /// </summary>
-        public bool onmovestart(IHTMLEventObj a) {
+        public bool onmovestart(IHTMLEventObj eventObj) {
             if ((m_onmovestartDelegate != null)) {
-                return m_onmovestartDelegate(a);
+                return m_onmovestartDelegate(eventObj);
             }
             return false;
         }
         
-        public void onmoveend(IHTMLEventObj a) {
+        public void onmoveend(IHTMLEventObj eventObj) {
             if ((m_onmoveendDelegate != null)) {
-                m_onmoveendDelegate(a);
+                m_onmoveendDelegate(eventObj);
             }
         }
         
-        public bool onresizestart(IHTMLEventObj a) {
+        public bool onresizestart(IHTMLEventObj eventObj) {
             if ((m_onresizestartDelegate != null)) {
-                return m_onresizestartDelegate(a);
+                return m_onresizestartDelegate(eventObj);
             }
             return false;
         }
         
-        public void onresizeend(IHTMLEventObj a) {
+        public void onresizeend(IHTMLEventObj eventObj) {
             if ((m_onresizeendDelegate != null)) {
-                m_onresizeendDelegate(a);
+                m_onresizeendDelegate(eventObj);
             }
         }
         
-        public bool onmousewheel(IHTMLEventObj a) {
+        public bool onmousewheel(IHTMLEventObj eventObj) {
             if ((m_onmousewheelDelegate != null)) {
-                return m_onmousewheelDelegate(a);
+                return m_onmousewheelDelegate(eventObj);
             }
             return false;
         }
         
-        public void onload(IHTMLEventObj a) {
+        public void onload(IHTMLEventObj eventObj) {
             if ((m_onloadDelegate != null)) {
-                m_onloadDelegate(a);
+                m_onloadDelegate(eventObj);
             }
         }
         
-        public void onerror(IHTMLEventObj a) {
+        public void onerror(IHTMLEventObj eventObj) {
             if ((m_onerrorDelegate != null)) {
-                m_onerrorDelegate(a);
+                m_onerrorDelegate(eventObj);
             }
         }
         
